@@ -1,0 +1,8 @@
+using Android.Runtime;
+
+namespace Honeywell.Printer.Configuration.Expcl
+{
+    public partial class BatteryCondition_ExPCL
+    {
+    }
+}

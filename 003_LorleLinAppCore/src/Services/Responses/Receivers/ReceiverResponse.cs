@@ -1,0 +1,13 @@
+using ByteThis.Network.Models;
+using LorleLin.App.Core.Services.Contracts.Receivers;
+
+namespace LorleLin.App.Core.Services.Responses.Receivers
+{
+    /// <summary>
+    /// Wraps one receiver together with its configs.
+    /// </summary>
+    public class ReceiverResponse : BaseResponse
+    {
+        public Receiver Receiver { get; set; }
+    }
+}
