@@ -84,7 +84,7 @@ namespace Honeywell.Printer
 
                     // Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL$GroupCipherValue']/method[@name='value' and count(parameter)=0]"
                     [Register("value", "()I", "")]
-                    public int Value()
+                    public unsafe int Value()
                     {
                         const string __id = "value.()I";
                         // The call dispatches on the Java object, so the int comes from the
@@ -275,7 +275,7 @@ namespace Honeywell.Printer
 
                     // Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL$IPAddressMethodValue']/method[@name='value' and count(parameter)=0]"
                     [Register("value", "()I", "")]
-                    public int Value()
+                    public unsafe int Value()
                     {
                         const string __id = "value.()I";
                         // This result comes from the Java value method, not from Enum.ordinal. Use
@@ -489,7 +489,7 @@ namespace Honeywell.Printer
 
                     // Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL$NetworkAuthenticationTypeValue']/method[@name='value' and count(parameter)=0]"
                     [Register("value", "()I", "")]
-                    public int Value()
+                    public unsafe int Value()
                     {
                         const string __id = "value.()I";
                         return _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, null);
@@ -631,7 +631,7 @@ namespace Honeywell.Printer
 
                     // Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL$NetworkTypeValue']/method[@name='value' and count(parameter)=0]"
                     [Register("value", "()I", "")]
-                    public int Value()
+                    public unsafe int Value()
                     {
                         const string __id = "value.()I";
                         return _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, null);
@@ -842,7 +842,7 @@ namespace Honeywell.Printer
 
                     // Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='NetworkWirelessSettings_DPL$Phase2MethodValue']/method[@name='value' and count(parameter)=0]"
                     [Register("value", "()I", "")]
-                    public int Value()
+                    public unsafe int Value()
                     {
                         const string __id = "value.()I";
                         // Like the other Value() methods, this resolves "value.()I" on the Java

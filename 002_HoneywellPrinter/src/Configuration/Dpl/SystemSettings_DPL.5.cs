@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Honeywell.Printer.Configuration.Dpl
 {
-	[global::Android.Runtime.Register ("honeywell/printer/configuration/dpl/SystemSettings_DPL", DoNotGenerateAcw=true)]
 	public partial class SystemSettings_DPL : global::Honeywell.Printer.Configuration.Dpl.PrinterState_DPL {
 
 		/// <summary>

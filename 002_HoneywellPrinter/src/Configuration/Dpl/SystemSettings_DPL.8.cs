@@ -176,7 +176,7 @@ namespace Honeywell.Printer.Configuration.Dpl
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='SystemSettings_DPL.SingleByteSymbolSetValue']/method[@name='values' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("values", "()[Lhoneywell/printer/configuration/dpl/SystemSettings_DPL$SingleByteSymbolSetValue;", "")]
-			public static SingleByteSymbolSetValue[] Values ()
+			public static unsafe SingleByteSymbolSetValue[] Values ()
 			{
 				const string __id = "values.()[Lhoneywell/printer/configuration/dpl/SystemSettings_DPL$SingleByteSymbolSetValue;";
 				// values() takes no arguments, so null is passed instead of an argument buffer.
@@ -312,7 +312,7 @@ namespace Honeywell.Printer.Configuration.Dpl
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='SystemSettings_DPL.StartOfPrintEmulationValue']/method[@name='values' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("values", "()[Lhoneywell/printer/configuration/dpl/SystemSettings_DPL$StartOfPrintEmulationValue;", "")]
-			public static StartOfPrintEmulationValue[] Values ()
+			public static unsafe StartOfPrintEmulationValue[] Values ()
 			{
 				const string __id = "values.()[Lhoneywell/printer/configuration/dpl/SystemSettings_DPL$StartOfPrintEmulationValue;";
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
@@ -425,7 +425,7 @@ namespace Honeywell.Printer.Configuration.Dpl
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='honeywell.printer.configuration.dpl']/class[@name='SystemSettings_DPL.UnitMeasureValue']/method[@name='values' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("values", "()[Lhoneywell/printer/configuration/dpl/SystemSettings_DPL$UnitMeasureValue;", "")]
-			public static UnitMeasureValue[] Values ()
+			public static unsafe UnitMeasureValue[] Values ()
 			{
 				const string __id = "values.()[Lhoneywell/printer/configuration/dpl/SystemSettings_DPL$UnitMeasureValue;";
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);

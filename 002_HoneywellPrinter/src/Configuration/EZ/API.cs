@@ -175,7 +175,6 @@ namespace Honeywell.Printer.Configuration.EZ
 		/// <summary>
 		/// JNI calls native methods with the C calling convention.
 		/// </summary>
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_GetGreenLEDStatus (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer is used because the reference belongs to the Java caller and is valid
@@ -194,7 +193,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getGreenLEDStatus_IsPresent;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_GetGreenLEDStatus_IsPresent (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.CardReaderStatus> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -209,7 +207,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getRedLEDStatus;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_GetRedLEDStatus (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.CardReaderStatus> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -224,7 +221,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getRedLEDStatus_IsPresent;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_GetRedLEDStatus_IsPresent (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.CardReaderStatus> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -239,7 +235,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getSmartCardPowerEnabled;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_GetSmartCardPowerEnabled (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.CardReaderStatus> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -254,7 +249,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getSmartCardPowerEnabled_IsPresent;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_GetSmartCardPowerEnabled_IsPresent (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.CardReaderStatus> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -269,7 +263,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getSmartCardPresent;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_GetSmartCardPresent (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.CardReaderStatus> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -284,7 +277,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getSmartCardPresent_IsPresent;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_GetSmartCardPresent_IsPresent (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.CardReaderStatus> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -130,7 +130,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getUpgradeType;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_GetUpgradeType (IntPtr jnienv, IntPtr native__this)
 		{
 			// The caller's reference is borrowed for this call only, hence DoNotTransfer.
@@ -147,7 +146,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getUpgradeType_IsPresent;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_GetUpgradeType_IsPresent (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.ConfigurationVersion> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -162,7 +160,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getUpgradeVersion;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static IntPtr n_GetUpgradeVersion (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.ConfigurationVersion> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -177,7 +174,6 @@ namespace Honeywell.Printer.Configuration.EZ
 			return cb_getUpgradeVersion_IsPresent;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Cdecl)]
 		static bool n_GetUpgradeVersion_IsPresent (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.ConfigurationVersion> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

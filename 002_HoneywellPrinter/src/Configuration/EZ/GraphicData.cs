@@ -92,7 +92,7 @@ namespace Honeywell.Printer.Configuration.EZ
         /// Ids take the form "name.(signature)". The returned local reference is consumed while it
         /// is converted to a managed string.
         /// </summary>
-        string InvokeStringGetter(string id)
+        unsafe string InvokeStringGetter(string id)
         {
             var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(id, this, null);
             return JNIEnv.GetString(__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -101,7 +101,7 @@ namespace Honeywell.Printer.Configuration.EZ
         /// <summary>
         /// A boolean result carries no reference, so there is nothing to release here.
         /// </summary>
-        bool InvokeBooleanGetter(string id)
+        unsafe bool InvokeBooleanGetter(string id)
         {
             return _members.InstanceMethods.InvokeVirtualBooleanMethod(id, this, null);
         }

@@ -524,24 +524,6 @@ public partial class TCPIPStatus : global::Honeywell.Printer.Configuration.EZ.Pr
 	}
 
 	static Delegate? cb_getESSID_IsPresent;
-#pragma warning disable 0169
-	static Delegate GetGetESSID_IsPresentHandler() =>
-			cb_getESSID_IsPresent ?? (cb_getESSID_IsPresent = JNINativeWrapper.CreateDelegate((_JniMarshal_PP_Z)n_GetESSID_IsPresent));
-
-	static bool n_GetESSID_IsPresent(IntPtr jnienv, IntPtr native__this)
-	{
-		var __this = global::Java.Lang.Object.GetObject<global::Honeywell.Printer.Configuration.EZ.TCPIPStatus>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return __this.ESSID_IsPresent;
-	}
-#pragma warning restore 0169
-
-	public unsafe virtual bool ESSID_IsPresent {
-		[Register ("getESSID_IsPresent", "()Z", "GetGetESSID_IsPresentHandler")]
-		get {
-			const string __id = "getESSID_IsPresent.()Z";
-			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-		}
-	}
 
 	/// <summary>
 	/// These are delegate cache slots for the remaining getters and setters, named cb_ plus the
