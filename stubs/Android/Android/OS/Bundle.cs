@@ -1,0 +1,7 @@
+// Stand-in for Android's Bundle: the saved state handed to an activity.
+namespace Android.OS
+{
+    public class Bundle
+    {
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for Xamarin.Essentials AppInfo and DeviceInfo: read from the device folder's device.json.
+using Android.StandIn;
+
+namespace Xamarin.Essentials
+{
+    public static class AppInfo
+    {
+        public static string Name => DeviceFolder.Device("AppName", "LorleLin");
+
+        public static string PackageName => DeviceFolder.Device("PackageName", "ro.bytethis.lorlelin");
+
+        public static string VersionString => DeviceFolder.Device("AppVersion", "1.0.0");
+
+        public static string BuildString => DeviceFolder.Device("AppBuild", "1");
+    }
+
+    public static class DeviceInfo
+    {
+        public static string Model => DeviceFolder.Device("Model", "Handheld");
+
+        public static string Manufacturer => DeviceFolder.Device("Manufacturer", "Generic");
+
+        public static string Name => DeviceFolder.Device("Name", Model);
+
+        public static string VersionString => DeviceFolder.Device("AndroidVersion", "11");
+    }
+}
