@@ -13,6 +13,7 @@ using LorleLin.App.Core.Services;
 using LorleLin.App.Core.Services.Contracts.Facturi;
 using LorleLin.App.Core.Services.Dto.Colectari;
 using LorleLin.App.Core.Services.Dto.Contracte;
+using ContractHeader = LorleLin.App.Core.Models.Contracte.ContractHeader;
 using LorleLin.App.Core.Services.Dto.Scheduling;
 using LorleLin.App.Core.Services.Requests;
 using LorleLin.App.Core.Services.Responses;

@@ -4,7 +4,6 @@ using Microsoft.Data.Sqlite;
 
 using Newtonsoft.Json;
 
-using static LorleLin.App.Core.Extensions.StringExtensions;
 
 namespace LorleLin.App.Core.Models
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using LorleLin.App.Core.Printing.PrintJobs;
 using Xamarin.Essentials;
-using ByteThis.XamarinForms;
+using DependencyService = ByteThis.XamarinForms.DependencyService;
 using ByteThis.XamarinForms.Printing;
 
 namespace LorleLin.App.Core.Printing

@@ -4,8 +4,6 @@ using ByteThis.Diagnostics.XF;
 using ByteThis.Essentials;
 using LorleLin.App.Core.Models;
 using LorleLin.App.Core.Models.Facturi;
-using LorleLin.App.Core.Services.Contracts.Contract;
-using LorleLin.App.Core.Services.Contracts.Vehicle;
 using LorleLin.App.Core.Services.Dto.Contracte;
 using LorleLin.App.Core.Services.Dto.Printing;
 using LorleLin.App.Core.Services.Dto.Scheduling;

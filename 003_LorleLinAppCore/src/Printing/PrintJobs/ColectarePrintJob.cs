@@ -36,7 +36,7 @@ namespace LorleLin.App.Core.Printing.PrintJobs
         /// The template choice follows the Periculos flag: hazardous or non-hazardous template,
         /// keyed by the article.
         /// </summary>
-        public ColectarePrintJob(DateTime data, CarrierHeader carrier, Receiver receiver, ColectareLinie linieColectare,ContractHeader contract,string adresaPuntDeLucru,int? nrCopy) : base(linieColectare.Periculos ? PrintingTemplateEnum.ColectarePericuloase : PrintingTemplateEnum.ColectareNepericuloase,linieColectare.FKeyArticol,nrCopy)
+        public ColectarePrintJob(DateTime data, CarrierHeader carrier, Receiver receiver, ColectareLinie linieColectare,ContractHeader contract,string adresaPuntDeLucru,int? nrCopy) : base(linieColectare.Periculos ? PrintingTemplateEnum.DeseuPericulos : PrintingTemplateEnum.DeseuNePericulos,linieColectare.FKeyArticol,nrCopy)
         {
             _Data = data;
             _LinieColectare = linieColectare;

@@ -25,7 +25,7 @@ namespace LorleLin.App.Core.Services.Http
 
         #region Constructor
 
-        public HttpCarriersService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
+        public HttpCarriersService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout = null) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
         {
         }
 

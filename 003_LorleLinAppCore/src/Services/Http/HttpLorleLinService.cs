@@ -27,7 +27,7 @@ namespace LorleLin.App.Core.Services.Http
 
         #region Constructor
 
-        public HttpLorleLinService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
+        public HttpLorleLinService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout = null) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
         {
         }
 

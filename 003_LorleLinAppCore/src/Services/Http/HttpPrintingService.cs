@@ -27,7 +27,7 @@ namespace LorleLin.App.Core.Services.Http
 
         #region Constructor
 
-        public HttpPrintingService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
+        public HttpPrintingService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout = null) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
         {
         }
 

@@ -26,7 +26,7 @@ namespace LorleLin.App.Core.Services.Http
 
         #region Constructor
 
-        public HttpRoutesService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
+        public HttpRoutesService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout = null) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
         {
         }
 

@@ -31,7 +31,7 @@ namespace LorleLin.App.Core.Services.Http
 
         #region Constructor
 
-        public HttpSystemService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
+        public HttpSystemService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout = null) : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
         {
         }
 

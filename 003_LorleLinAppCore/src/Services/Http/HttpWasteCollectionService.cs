@@ -24,7 +24,7 @@ namespace LorleLin.App.Core.Services.Http
         /// </summary>
         HTTPRequestHeader requestHeader => new HTTPRequestHeader(DataSource.Instance.DatabaseConnectionIdentifier, DeviceId);
 
-        public HttpWasteCollectionService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout)
+        public HttpWasteCollectionService(string hostAddress, int hostPort, string deviceId, IDiagnosticsService diagnosticsService, TimeSpan? timeout = null)
             : base(hostAddress, hostPort, deviceId, diagnosticsService, timeout)
         {
         }

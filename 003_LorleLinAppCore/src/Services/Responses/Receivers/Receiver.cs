@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ByteThis.DatabaseHelpers;
-using LorleLin.App.Core.Services.Contracts.Receivers;
 using Microsoft.Data.Sqlite;
 
 namespace LorleLin.App.Core.Services.Responses.Receivers

@@ -1,5 +1,4 @@
 using ByteThis.Network.Models;
-using LorleLin.App.Core.Services.Contracts.Receivers;
 
 namespace LorleLin.App.Core.Services.Responses.Receivers
 {

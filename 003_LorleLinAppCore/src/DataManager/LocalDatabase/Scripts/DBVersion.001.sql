@@ -1,0 +1,18 @@
+-- Local database of the app, version 1: the settings, the route's downloaded data and the records waiting to be sent.
+CREATE TABLE SYS_MainSettings (SettingName TEXT PRIMARY KEY, StringValue TEXT, NumericValue INTEGER);
+CREATE TABLE PrintTemplates (Tip INTEGER, FKArticol INTEGER, Denumire TEXT, Font TEXT, NumarMaximCaractere INTEGER, Document TEXT, NrCopy INTEGER);
+CREATE TABLE Contracte (IdAdresa INTEGER, ContractId INTEGER, ContractDate TEXT, ContractNumber TEXT, IdClient INTEGER, Denumire TEXT, Adresa TEXT, CodFiscal TEXT, RegCom TEXT, Telefon TEXT, Observatii TEXT);
+CREATE TABLE ContracteLinii (ContractId INTEGER, IdArticol INTEGER, DenumireArticol TEXT, DescriereArticol TEXT, Periculos INTEGER, StocareTemporara INTEGER, Colectare INTEGER, Valorificare INTEGER, Tratare INTEGER, Eliminare INTEGER, Ordine INTEGER, NrCopies INTEGER, Observatii TEXT, Tip INTEGER);
+CREATE TABLE PuncteDeLucru (ContractId INTEGER, FKPunctDeLucru INTEGER, Adresa TEXT, Denumire TEXT);
+CREATE TABLE Contacte (ContractId INTEGER, Denumire TEXT, Telefon TEXT, Functie TEXT, Observatii TEXT);
+CREATE TABLE ContracteExtra (IdContract INTEGER, IdAdresa INTEGER, FKArticol INTEGER, NumarFormularTransportDeseuPericulos TEXT, ScadentaNumarFormularDeTransportDeseuriPericuloare TEXT, AutorizatieDeMediuDeseuriNepericuloare TEXT, ScadentaAutorizatieDeMediuDeseuriNepericuloare TEXT, NrCopies INTEGER, Observatii TEXT);
+CREATE TABLE Schedulings (ID INTEGER, SchedulingType INTEGER, SchedulingDate TEXT, Ord INTEGER, ContractId INTEGER, Obs TEXT);
+CREATE TABLE Colectari (RecordGuid TEXT PRIMARY KEY, ContractId INTEGER, IdAdresa INTEGER, IdSofer INTEGER, IdFirmaWM INTEGER, IdTraseu INTEGER, DataColectare TEXT, Sofer TEXT, NrAuto TEXT, VehicleId INTEGER, NrDocument INTEGER, FKPunctDeLucru INTEGER, Deleted INTEGER, Sincronizat INTEGER, ServerId INTEGER);
+CREATE TABLE ColectariLinii (ID INTEGER PRIMARY KEY AUTOINCREMENT, FKeyColectare TEXT, IdArticol INTEGER, Denumire TEXT, Descriere TEXT, Cantitate TEXT, Periculos INTEGER, Colectare INTEGER, StocareTemporara INTEGER, Tratare INTEGER, Valorificare INTEGER, Eliminare INTEGER, NumarFormular INTEGER, SimbolNumarFormular TEXT, NumarFormularTransportDeseuPericulos TEXT, ScadentaNumarFormularDeTransportDeseuriPericuloare TEXT, AutorizatieDeMediuDeseuriNepericuloare TEXT, ScadentaAutorizatieDeMediuDeseuriNepericuloare TEXT, Observatii TEXT, Tip INTEGER, Latitude REAL, Longitude REAL, Altitude REAL);
+CREATE TABLE Facturi (Id INTEGER, IdAdresa INTEGER, IdClient INTEGER, TipFactura INTEGER, DataFactura TEXT, Serie TEXT, Numar INTEGER, Valoare TEXT, Tva TEXT, Total TEXT, RestDePlata TEXT, Obs TEXT, Termen TEXT, TvaLaIncasare INTEGER);
+CREATE TABLE FacturiLinii (FKeyFactura INTEGER, IndexLinie INTEGER, DenumireArticol TEXT, UM TEXT, Cantitate TEXT, Pret TEXT, Valoare TEXT, Tva TEXT);
+CREATE TABLE Incasari (Id INTEGER PRIMARY KEY AUTOINCREMENT, IdAdresa INTEGER, FKTraseu INTEGER, DataIncasare TEXT, Serie TEXT, Numar INTEGER, FKeyFactura INTEGER, SerieFactura TEXT, NumarFactura INTEGER, Valoare TEXT, Tva TEXT, Total TEXT, ValoareaIncasata TEXT, Sincronizat INTEGER, TermenFactura TEXT);
+CREATE TABLE Carrier (IdCarrier INTEGER, Denumire TEXT, CF TEXT, RegCom TEXT, Adresa TEXT, LicentaDeTransportNepericuloase TEXT, ScadentaLicentaDeTransportNepericuloase TEXT);
+CREATE TABLE Receiver (IdReceiver INTEGER, Denumire TEXT, CF TEXT, RegCom TEXT, Adresa TEXT, AutorizatieDeMediuDeseuriNepericuloare TEXT, ScadentaAutorizatieDeMediuDeseuriNepericuloare TEXT);
+CREATE TABLE ReceiverConfig (FKArticol INTEGER, DenumireArticol TEXT, DescriereArticol TEXT, Colectare INTEGER, Tratare INTEGER, Valorificare INTEGER, StocareTemporara INTEGER, Eliminare INTEGER);
+CREATE TABLE DriverPermissions (GrantedPermission INTEGER);
