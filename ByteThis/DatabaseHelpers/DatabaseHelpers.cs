@@ -34,7 +34,7 @@ namespace ByteThis.DatabaseHelpers
             if (type == typeof(Guid))
                 return (T)(object)Guid.Parse(value.ToString());
             if (type == typeof(DateTime))
-                return (T)(object)ParseDate(value.ToString());
+                return string.IsNullOrWhiteSpace(value.ToString()) ? defaultValue : (T)(object)ParseDate(value.ToString());
             if (type == typeof(string))
                 return (T)(object)Convert.ToString(value, CultureInfo.CurrentCulture);
             if (type.IsEnum)

@@ -216,7 +216,7 @@ namespace LorleLin.App.Core.DataManager
         /// <summary>
         /// Return true daca luna curenta selectionata este luna curenta calendaristic
         /// </summary>
-        public bool IsLunaCurenta => Instance.LunaSelectionataMin.Month == DateTime.Now.Month;
+        public bool IsLunaCurenta => Instance.LunaSelectionataMin.Month == DateTime.Now.Month && Instance.LunaSelectionataMin.Year == DateTime.Now.Year;
 
         /// <summary>
         /// Month is zero-padded to two digits, matching the format LunaSelectionataMin splits on.
@@ -407,7 +407,7 @@ namespace LorleLin.App.Core.DataManager
         {
             if (CurrentNetworkStatus.Online)
             {
-                var request = await HttpRestApi.RouteDaySchedulings(DateFirma.ID, DateTime.Now, Instance.IdTraseuSelectionat);
+                var request = await HttpRestApi.RouteDaySchedulings(DateFirma.ID, date, Instance.IdTraseuSelectionat);
                 if (request.Success)
                 {
                     // The clear and the inserts are not in a transaction, so a failure part way

@@ -12,6 +12,7 @@ using LorleLin.App.Core.Services.Responses.Carriers;
 using LorleLin.App.Core.Services.Responses.Receivers;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 
@@ -48,17 +49,17 @@ namespace LorleLin.App.Core.DataManager.LocalDatabase
                                               + Environment.NewLine
                                               + "                                              Observatii, "
                                               + Environment.NewLine
-                                              + "                                              SUM(CAST(REPLACE(RestDePlata, ',', '.') AS REAL)) AS Sold, "
+                                              + "                                              MAX(Facturi.Sold) AS Sold, "
                                               + Environment.NewLine
-                                              + "                                              count(RestDePlata) as Nrfacturi,"
+                                              + "                                              IFNULL(MAX(Facturi.Nrfacturi), 0) as Nrfacturi,"
                     + Environment.NewLine
-                                              + "                                              count(Colectari.RecordGuid) as TodayCollectionsCount"
+                                              + "                                              IFNULL(MAX(Colectari.TodayCollectionsCount), 0) as TodayCollectionsCount"
                     + Environment.NewLine
                 + "                FROM Contracte "
                     + Environment.NewLine
-                + "                         LEFT JOIN Facturi ON Contracte.IdAdresa=Facturi.IdAdresa  "
+                + "                         LEFT JOIN (SELECT IdAdresa, SUM(CAST(REPLACE(RestDePlata, ',', '.') AS REAL)) AS Sold, count(RestDePlata) AS Nrfacturi FROM Facturi GROUP BY IdAdresa) Facturi ON Contracte.IdAdresa=Facturi.IdAdresa  "
                     + Environment.NewLine
-                + "                         LEFT JOIN Colectari ON Colectari.ContractId= Contracte.ContractId AND date(Colectari.DataColectare) = date('now', 'localtime')"
+                + "                         LEFT JOIN (SELECT ContractId, count(RecordGuid) AS TodayCollectionsCount FROM Colectari WHERE date(DataColectare) = date('now', 'localtime') GROUP BY ContractId) Colectari ON Colectari.ContractId= Contracte.ContractId"
                     + Environment.NewLine
                 + "                 {0}"
                     + Environment.NewLine
@@ -557,9 +558,9 @@ namespace LorleLin.App.Core.DataManager.LocalDatabase
                     $", ScadentaAutorizatieDeMediuDeseuriNepericuloare='{item.ScadentaAutorizatieDeMediuDeseuriNepericuloare.FormatForSQL()}'" +
                     $", Observatii='{item.Observatii.FormatForSQL()}'" +
                     $", Tip={(int)item.Tip}" +
-                    $", Latitude={(item.Latitude.HasValue ? item.Latitude.Value.ToString().FormatForSQL() : "NULL")}" +
-                    $", Longitude={(item.Longitude.HasValue ? item.Longitude.Value.ToString().FormatForSQL() : "NULL")}" +
-                    $", Altitude={(item.Altitude.HasValue ? item.Altitude.Value.ToString().FormatForSQL() : "NULL")}" +
+                    $", Latitude={(item.Latitude.HasValue ? item.Latitude.Value.ToString(CultureInfo.InvariantCulture) : "NULL")}" +
+                    $", Longitude={(item.Longitude.HasValue ? item.Longitude.Value.ToString(CultureInfo.InvariantCulture) : "NULL")}" +
+                    $", Altitude={(item.Altitude.HasValue ? item.Altitude.Value.ToString(CultureInfo.InvariantCulture) : "NULL")}" +
                     $" WHERE ID='{item.ID}'", null);
             }
             else
@@ -584,9 +585,9 @@ namespace LorleLin.App.Core.DataManager.LocalDatabase
                     $",'{item.ScadentaAutorizatieDeMediuDeseuriNepericuloare.FormatForSQL()}'" +
                     $",'{item.Observatii.FormatForSQL()}'" +
                     $",{((int)item.Tip)}" +
-                    $"," + (item.Latitude.HasValue ? item.Latitude.Value.ToString().FormatForSQL() : "NULL") +
-                    $"," + (item.Longitude.HasValue ? item.Longitude.Value.ToString().FormatForSQL() : "NULL") +
-                    $"," + (item.Altitude.HasValue ? item.Altitude.Value.ToString().FormatForSQL() : "NULL") +
+                    $"," + (item.Latitude.HasValue ? item.Latitude.Value.ToString(CultureInfo.InvariantCulture) : "NULL") +
+                    $"," + (item.Longitude.HasValue ? item.Longitude.Value.ToString(CultureInfo.InvariantCulture) : "NULL") +
+                    $"," + (item.Altitude.HasValue ? item.Altitude.Value.ToString(CultureInfo.InvariantCulture) : "NULL") +
                     ");select last_insert_rowid();", null);
 
                 item.ID = (long)x;
@@ -637,7 +638,7 @@ namespace LorleLin.App.Core.DataManager.LocalDatabase
                               $",'{factura.FkeyLocatie}'" +
                               $",'{factura.FkeyClient}'" +
                               $",'{factura.TipFact}'" +
-                              $",'{factura.DataFactura}'" +
+                              $",'{factura.DataFactura.ToSQL()}'" +
                               $",'{factura.SerieFactura?.FormatForSQL()}'" +
                               $",'{factura.NumarFactura}'" +
                               $",'{factura.Valoare}'" +
@@ -645,7 +646,7 @@ namespace LorleLin.App.Core.DataManager.LocalDatabase
                               $",'{factura.Total}'" +
                               $",'{factura.RestDePlata}'" +
                               $",'{factura.Observatii?.FormatForSQL()}'" +
-                              $",'{factura.Termen}'" +
+                              $",'{factura.Termen.ToSQL()}'" +
                               $",'{(factura.TVALaIncasare ? 1 : 0)}'" +
                               ")", null);
             foreach (var item in factura.Linii)
@@ -729,7 +730,7 @@ namespace LorleLin.App.Core.DataManager.LocalDatabase
             ExecuteNonQuery("INSERT INTO Incasari (IdAdresa, FKTraseu, DataIncasare, Serie, Numar, FKeyFactura, SerieFactura, NumarFactura, Valoare, Tva, Total, ValoareaIncasata, Sincronizat, TermenFactura )VALUES( " +
               $"'{incasare.IdAdresa}'" +
               $",'{incasare.FKTraseu}'" +
-              $",'{incasare.DataIncasare}'" +
+              $",'{incasare.DataIncasare.ToSQL()}'" +
               $",'{incasare.Serie?.FormatForSQL()}'" +
               $",'{incasare.Numar}'" +
               $",'{incasare.FKeyFactura}'" +
@@ -740,7 +741,7 @@ namespace LorleLin.App.Core.DataManager.LocalDatabase
               $",'{incasare.Total}'" +
               $",'{incasare.ValoareaIncasata}'" +
               $"," + $"0" +
-              $",'{incasare.TermenFactura}'" +
+              $",'{incasare.TermenFactura?.ToSQL()}'" +
               ")", null);
             ExecuteNonQuery($"UPDATE Facturi SET RestDePlata=0 WHERE id={incasare.FKeyFactura} ", null);
         }
