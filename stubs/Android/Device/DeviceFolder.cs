@@ -39,6 +39,18 @@ namespace Android.StandIn
             }
         }
 
+        /// <summary>
+        /// Makes the app's documents folder (Environment.SpecialFolder.MyDocuments) resolve to files/,
+        /// as it does on the device.
+        /// </summary>
+        public static void MountFilesDir()
+        {
+            var config = File(".config");
+            Directory.CreateDirectory(config);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(config, "user-dirs.dirs"), $"XDG_DOCUMENTS_DIR=\"{FilesDir}\"\n");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+        }
+
         public static JObject ReadJson(string name)
         {
             lock (fileLock)

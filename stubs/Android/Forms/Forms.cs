@@ -20,10 +20,11 @@ namespace Xamarin.Forms
 
         /// <summary>
         /// Installs the platform services (Android, the main-thread queue, named sizes) and the
-        /// system resources.
+        /// system resources; the app's documents folder is the device folder's files/.
         /// </summary>
         public static void Init(Context activity, Bundle bundle)
         {
+            DeviceFolder.MountFilesDir();
             Device.PlatformServices = new AndroidPlatformServices();
             Device.Info = new AndroidDeviceInfo();
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
