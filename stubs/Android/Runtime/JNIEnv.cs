@@ -76,14 +76,17 @@ namespace Android.Runtime
             return Take(value, transfer) as string;
         }
 
+        /// <summary>
+        /// Java gets its own copy of the array, and the caller gets its own copy back.
+        /// </summary>
         public static IntPtr NewArray<T>(T[] array)
         {
-            return NewLocalRef(array);
+            return NewLocalRef(array?.Clone());
         }
 
         public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
         {
-            return Take(array_ptr, transfer) as Array;
+            return (Take(array_ptr, transfer) as Array)?.Clone() as Array;
         }
 
         public static void CopyArray<T>(T[] src, IntPtr dest)

@@ -1,0 +1,8 @@
+// Stand-in for Android's Settings: the actions that open the system settings screens.
+namespace Android.Provider
+{
+    public static class Settings
+    {
+        public const string ActionBluetoothSettings = "android.settings.BLUETOOTH_SETTINGS";
+    }
+}
