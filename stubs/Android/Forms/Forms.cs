@@ -28,6 +28,7 @@ namespace Xamarin.Forms
             Device.PlatformServices = new AndroidPlatformServices();
             Device.Info = new AndroidDeviceInfo();
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
+            Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
             IsInitialized = true;
         }
 

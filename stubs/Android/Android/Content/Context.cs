@@ -1,7 +1,17 @@
-// Stand-in for Android's Context: the app's environment.
+// Stand-in for Android's Context: the app's environment; starting an activity creates it at once.
+using System;
+using Android.App;
+using Android.StandIn;
+
 namespace Android.Content
 {
     public class Context
     {
+        public void StartActivity(Type type)
+        {
+            DeviceFolder.Log($"activity {type.FullName}");
+            var activity = (Activity)Activator.CreateInstance(type);
+            activity.PerformCreate(null);
+        }
     }
 }
