@@ -1,6 +1,5 @@
 namespace Evmemex.Mobile.Droid
 {
-	[System.CodeDom.Compiler.GeneratedCodeAttribute ("Xamarin.Android.Build.Tasks", "13.2.2.120")]
 	public partial class Resource
 	{
 		

@@ -4,6 +4,8 @@ using Android.Text.Method;
 using ByteThis.XamarinFramework.UI.Controls;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Entry), typeof(Evmemex.Mobile.Droid.CustomRenderer.NumericEntryRenderer))]
+
 namespace Evmemex.Mobile.Droid.CustomRenderer
 {
     class NumericEntryRenderer: EntryRenderer

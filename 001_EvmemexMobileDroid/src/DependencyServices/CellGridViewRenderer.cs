@@ -3,6 +3,8 @@ using Android.Content;
 using Xamarin.Forms.Platform.Android;
 using ByteThis.XamarinFramework.UI.Controls;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(SwipeGestureGrid), typeof(Evmemex.Mobile.Droid.DependencyServices.CellGridViewRenderer))]
+
 namespace Evmemex.Mobile.Droid.DependencyServices
 {
     public class CellGridViewRenderer : ViewRenderer<SwipeGestureGrid, Android.Views.View>

@@ -3,6 +3,8 @@ using System.Linq;
 using Android.Widget;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(Evmemex.Mobile.Droid.Effects.MultiLineEffect), "MultiLineEffect")]
+
 namespace Evmemex.Mobile.Droid.Effects
 {
     public class MultiLineEffect : PlatformEffect

@@ -1,6 +1,11 @@
+using System.Linq;
 using Android.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+using View = Android.Views.View;
+
+[assembly: ResolutionGroupName("ByteThis")]
+[assembly: ExportEffect(typeof(Evmemex.Mobile.Droid.Effects.TouchEffect), "TouchEffect")]
 
 namespace Evmemex.Mobile.Droid.Effects
 {
@@ -18,6 +23,16 @@ namespace Evmemex.Mobile.Droid.Effects
         /// </summary>
         private int touchId = -1;
         private System.Func<double, double> fromPixels;
+
+        protected override void OnAttached()
+        {
+            var view = Control ?? Container;
+            touchEffect = (ByteThis.XamarinFramework.UI.Effects.TouchEffect)Element.Effects.FirstOrDefault(e => e is ByteThis.XamarinFramework.UI.Effects.TouchEffect);
+            if (touchEffect == null || view == null)
+                return;
+            fromPixels = view.Context.FromPixels;
+            view.Touch += OnTouch;
+        }
 
         protected override void OnDetached()
         {

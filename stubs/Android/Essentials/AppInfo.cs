@@ -23,5 +23,21 @@ namespace Xamarin.Essentials
         public static string Name => DeviceFolder.Device("Name", Model);
 
         public static string VersionString => DeviceFolder.Device("AndroidVersion", "11");
+
+        public static DeviceIdiom Idiom => DeviceIdiom.Phone;
+    }
+
+    public struct DeviceIdiom
+    {
+        private readonly string _name;
+
+        private DeviceIdiom(string name)
+        {
+            _name = name;
+        }
+
+        public static DeviceIdiom Phone { get; } = new DeviceIdiom("Phone");
+
+        public override string ToString() => _name;
     }
 }

@@ -93,6 +93,14 @@ namespace Xamarin.Forms.Platform.Android
         }
     }
 
+    public static class ContextExtensions
+    {
+        /// <summary>
+        /// Device pixels in Forms units, at the stand-in's density.
+        /// </summary>
+        public static double FromPixels(this Context context, double pixels) => pixels / Device.Info.ScalingFactor;
+    }
+
     public abstract class VisualElementRenderer<TElement> : ViewGroup where TElement : VisualElement
     {
         public TElement Element { get; protected set; }

@@ -5,6 +5,8 @@ namespace Android.Views
 {
     public class View
     {
+        public global::Android.Content.Context Context { get; } = new global::Android.Content.Context();
+
         public int Width { get; set; }
 
         public int Height { get; set; }
