@@ -13,6 +13,7 @@ using LorleLin.App.Core.Services;
 using LorleLin.App.Core.Services.Contracts.Facturi;
 using LorleLin.App.Core.Services.Dto.Colectari;
 using LorleLin.App.Core.Services.Dto.Contracte;
+using ContractHeader = LorleLin.App.Core.Models.Contracte.ContractHeader;
 using LorleLin.App.Core.Services.Dto.Scheduling;
 using LorleLin.App.Core.Services.Requests;
 using LorleLin.App.Core.Services.Responses;
@@ -215,7 +216,7 @@ namespace LorleLin.App.Core.DataManager
         /// <summary>
         /// Return true daca luna curenta selectionata este luna curenta calendaristic
         /// </summary>
-        public bool IsLunaCurenta => Instance.LunaSelectionataMin.Month == DateTime.Now.Month;
+        public bool IsLunaCurenta => Instance.LunaSelectionataMin.Month == DateTime.Now.Month && Instance.LunaSelectionataMin.Year == DateTime.Now.Year;
 
         /// <summary>
         /// Month is zero-padded to two digits, matching the format LunaSelectionataMin splits on.
@@ -406,7 +407,7 @@ namespace LorleLin.App.Core.DataManager
         {
             if (CurrentNetworkStatus.Online)
             {
-                var request = await HttpRestApi.RouteDaySchedulings(DateFirma.ID, DateTime.Now, Instance.IdTraseuSelectionat);
+                var request = await HttpRestApi.RouteDaySchedulings(DateFirma.ID, date, Instance.IdTraseuSelectionat);
                 if (request.Success)
                 {
                     // The clear and the inserts are not in a transaction, so a failure part way
