@@ -91,7 +91,7 @@ namespace LorleLin.Server
             App.MapPost("System/RegisterDevice", async (HttpRequest request) =>
             {
                 var body = await JsonNode.ParseAsync(request.Body);
-                return Guarded(request, false, () => RegisterDevice(request.Headers["DeviceId"].ToString(), body));
+                return Guarded(request, false, () => RegisterDevice(request.Headers["DeviceId"].ToString(), request.Headers.UserAgent.ToString(), body));
             });
             App.MapGet("System/ServerInfo", (HttpRequest request) => Guarded(request, true, () => new JsonObject
             {
@@ -228,7 +228,7 @@ namespace LorleLin.Server
 
         #region The server's work
 
-        private JsonObject RegisterDevice(string deviceId, JsonNode request)
+        private JsonObject RegisterDevice(string deviceId, string userAgent, JsonNode request)
         {
             // The device takes the terminal named as it is; a name no terminal has takes the first.
             var description = (string)request["Description"];
@@ -243,6 +243,7 @@ namespace LorleLin.Server
             dispozitiv["Description"] = description;
             dispozitiv["Version"] = (string)request["Version"];
             dispozitiv["Build"] = (string)request["Build"];
+            dispozitiv["UserAgent"] = userAgent;
             dispozitiv["Terminal"] = (string)terminal["Description"];
             return new JsonObject
             {

@@ -1065,11 +1065,11 @@ namespace LorleLin.App.Core.DataManager
                                         bool showError = true;
                                         string errorMessage = response.ErrorMessage;
                                         // On -10 the device is registered and, if that succeeds,
-                                        // the next pending collection is read again without
-                                        // raising an error. On -100 no error is shown and the
-                                        // current record stays selected. Any other failure sets
-                                        // the status offline and ends the collection queue for
-                                        // this pass.
+                                        // the collection queue ends for this pass without raising
+                                        // an error; the next pass sends the record again. On -100
+                                        // no error is shown and the queue ends the same way. Any
+                                        // other failure sets the status offline and ends the
+                                        // collection queue for this pass.
                                         if (response.ErrorCode == -10)
                                         {
                                             _diagnosticsService.Trace($"InsertUpdateColectare Error -10: Trying to register device...");
@@ -1082,13 +1082,13 @@ namespace LorleLin.App.Core.DataManager
                                             {
                                                 _diagnosticsService.Trace($"InsertUpdateColectare Error -10: RegisterDevice Success");
                                                 showError = false;
-                                                colectareToSync = DB.GetNextColectareToSync();
+                                                colectareToSync = null;
                                             }
                                         }
                                         else if (response.ErrorCode == -100)
                                         {
                                             showError = false;
-
+                                            colectareToSync = null;
                                         }
                                         if (showError)
                                         {
@@ -1156,7 +1156,7 @@ namespace LorleLin.App.Core.DataManager
                                         bool showError = true;
                                         string errorMessage = response.ErrorMessage;
                                         // Receipts follow the same -10 / -100 handling as
-                                        // collections above.
+                                        // collections above: the queue ends for this pass.
                                         if (response.ErrorCode == -10)
                                         {
                                             _diagnosticsService.Trace($"InsertIncasare Error -10: Trying to register device...");
@@ -1169,13 +1169,13 @@ namespace LorleLin.App.Core.DataManager
                                             {
                                                 _diagnosticsService.Trace($"InsertIncasare Error -10: RegisterDevice Success");
                                                 showError = false;
-                                                IncasareToSync = DB.GetNextIncasareToSync();
+                                                IncasareToSync = null;
                                             }
                                         }
                                         else if (response.ErrorCode == -100)
                                         {
                                             showError = false;
-
+                                            IncasareToSync = null;
                                         }
                                         if (showError)
                                         {
