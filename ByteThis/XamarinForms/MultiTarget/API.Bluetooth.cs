@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Android.Bluetooth;
 using Android.Content;
 using Android.Provider;
+using ByteThis.XamarinForms.MultiTarget.Platforms;
 using Xamarin.Essentials;
 
 namespace ByteThis.XamarinForms.MultiTarget
@@ -28,7 +29,7 @@ namespace ByteThis.XamarinForms.MultiTarget
 
         public static Task<PermissionStatus> RequestBluetoothPermissions() => Permissions.RequestAsync<BluetoothPermission>();
 
-        public static void OpenBluetoothSettings() => Android.App.Application.Context.StartActivity(new Intent(Settings.ActionBluetoothSettings));
+        public static void OpenBluetoothSettings() => BaseActivity.Current.StartActivity(new Intent(Settings.ActionBluetoothSettings));
 
         #endregion
     }
