@@ -29,7 +29,8 @@ namespace LorleLin.Tests.Server
             Assert.Equal((3, 3), (savedAgain.Colectare.ID, savedAgain.Colectare.Numar));
             Assert.Equal(341, (await HttpRestApi.GetLastFormularNumber(1)).Data.LastNumber);
             var page = (await HttpRestApi.Colectari(1, 1001, 0)).Colectari;
-            Assert.Equal((new[] { 3, 2, 1 }, 90d, "CJ-20-ECO"), (page.Select(c => c.ID).ToArray(), page[0].Items.Single().Cantitate, page[0].NrAuto));
+            Assert.Equal(new[] { 3, 2, 1 }, page.Select(c => c.ID));
+            Assert.Equal((90d, "CJ-20-ECO"), (page[0].Items.Single().Cantitate, page[0].NrAuto));
             Assert.Equal(new[] { 1 }, (await HttpRestApi.Colectari(1, 1001, 2)).Colectari.Select(c => c.ID));
 
             Assert.True((await HttpRestApi.DeleteColectare(request.RecordGuid)).Success);

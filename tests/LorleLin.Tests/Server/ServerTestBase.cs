@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
 using System.Threading.Tasks;
@@ -12,20 +11,10 @@ using Xunit;
 namespace LorleLin.Tests.Server
 {
     /// <summary>
-    /// DataSource and HttpRestApi are single instances, so the tests that use them run one at a
-    /// time.
-    /// </summary>
-    [CollectionDefinition("DataSource", DisableParallelization = true)]
-    public class DataSourceCollection
-    {
-    }
-
-    /// <summary>
-    /// Each test gets a fresh device folder with its local DB and the server stand-in on a free
+    /// Each test gets a fresh phone with its local DB and the server stand-in on a free
     /// port of 127.0.0.1; the app is pointed at it through the preferences and takes the server's
     /// database connection, as the app's start does.
     /// </summary>
-    [Collection("DataSource")]
     public abstract class ServerTestBase : IAsyncLifetime
     {
         protected const string DeviceId = "test-device";
@@ -36,8 +25,7 @@ namespace LorleLin.Tests.Server
 
         public async Task InitializeAsync()
         {
-            Environment.SetEnvironmentVariable("DEVICE_DIR", Path.Combine(Path.GetTempPath(), "lorlelin-" + Guid.NewGuid().ToString("N")));
-            Xamarin.Forms.Forms.Init(null, null);
+            Phone.Start();
             Data.InizializeLocalDB();
             Server = CompanyServer.Start("--urls", "http://127.0.0.1:0");
             var address = new Uri(Server.Address);
