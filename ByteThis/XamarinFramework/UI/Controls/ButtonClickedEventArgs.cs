@@ -1,0 +1,8 @@
+using System;
+
+namespace ByteThis.XamarinFramework.UI.Controls
+{
+    public class ButtonClickedEventArgs : EventArgs
+    {
+    }
+}
