@@ -1,4 +1,4 @@
-using RenteRio.XamarinForms;
+using ByteThis.XamarinForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,4 +1,4 @@
-using LorleLin.App.Core.Models.Contracte;
+using Contact = LorleLin.App.Core.Models.Contracte.Contact;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -1,12 +1,10 @@
 using ByteThis.Essentials;
 using ByteThis.Essentials.Commands;
-using ByteThis.Essentials.Dialogs;
 using ByteThis.Essentials.MVVM.Base;
 using LorleLin.App.Core;
 using LorleLin.App.Core.DataManager;
 using LorleLin.App.Core.Models.Colectari;
 using LorleLin.App.Core.Models.Contracte;
-using LorleLin.App.Core.Printing.Extensions;
 using LorleLin.App.Core.Printing.PrintJobs;
 using LorleLin.App.Core.Services;
 using LorleLin.App.Core.Services.Responses.Carriers;
@@ -287,7 +285,7 @@ namespace LorleLin.App.UI.Dialogs
 					_colectareLinie,
 					_headerContract,
 					_colectare.Adresa,
-					printCopies: _printCopies);
+					nrCopy: _printCopies);
 				// The second job exists only when the collection print job produces a declaration;
 				// otherwise null is passed and only the main document is printed.
 				extraPrintJobs = (printJob as ColectarePrintJob).DeclaratieStupefiantePrintJob != null ? new[] { (printJob as ColectarePrintJob).DeclaratieStupefiantePrintJob } : null;

@@ -4,10 +4,10 @@ using LorleLin.App.Core.Printing.PrintJobs;
 using Xamarin.Forms;
 using Xamarin.Essentials;
 
-using RenteRio.XamarinForms;
-using RenteRio.XamarinForms.Printing;
+using ByteThis.XamarinForms;
+using ByteThis.XamarinForms.Printing;
 using System.Threading.Tasks;
-using RenteRio.XamarinForms.MultiTarget;
+using ByteThis.XamarinForms.MultiTarget;
 
 namespace LorleLin.App.UI.Dialogs
 {
@@ -93,12 +93,12 @@ namespace LorleLin.App.UI.Dialogs
 
                         if (i < _PrintJob.NrCopy)
                         {
-                            // The "Continuă" button comes back as DialogButtonType.Retry, so any
+                            // The "Continuă" button comes back as DialogButtonType.Yes, so any
                             // other answer, including closing the dialog, aborts the remaining
                             // copies.
                             DialogButtonType result = await QuestionDialog.Show(Navigation, $"Pagina {i} imprimată", "Vă rugăm tăiați hârtia și apăsați 'Continuă'", false, "Continuă", "Renunță", "Renunță");
 
-                            if (result != DialogButtonType.Retry)
+                            if (result != DialogButtonType.Yes)
                                 return new DoResult(FailType.Abort);
                         }
 
@@ -141,7 +141,7 @@ namespace LorleLin.App.UI.Dialogs
                 // A retry chosen here calls Print again with the counter still at 2, so each later
                 // failure goes straight back to this question with no further silent retries.
                 DialogButtonType dr = await QuestionDialog.Show(Navigation, "Eroare", "Nu s-a putut imprima documentul", false, "Reîncearcă", "Renunță", "Renunță");
-                if (dr == DialogButtonType.Retry)
+                if (dr == DialogButtonType.Yes)
                     return await Print(nrCopy);
                 else
                 {

@@ -1,4 +1,4 @@
-using RenteRio.XamarinForms;
+using ByteThis.XamarinForms;
 using LorleLin.App.Core.Models.Contracte;
 using System.Collections.Generic;
 using Xamarin.Forms.Xaml;

@@ -10,6 +10,18 @@ namespace LorleLin.App.UI.Navigation
     public class HomeCoordinator : BaseCoordinator<MainPage>
     {
         /// <summary>
+        /// Once the navigation page exists, its bar takes the theme's colours and follows theme
+        /// changes, and the App's "OnResume" message refreshes stale data.
+        /// </summary>
+        public override void StartNavigation()
+        {
+            base.StartNavigation();
+            ThemesManagerThemeChanged(App.ThemesManager);
+            App.ThemesManager.ThemeChanged += ThemesManagerThemeChanged;
+            MessagingCenter.Subscribe<App>(this, "OnResume", Instance_OnLocationResumed);
+        }
+
+        /// <summary>
         /// Disposing on pop releases the view model of a closed page; the base handler runs first
         /// so its own pop handling sees the page before disposal.
         /// </summary>

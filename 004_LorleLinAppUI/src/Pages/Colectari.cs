@@ -18,7 +18,7 @@ using ByteThis.Network.Models;
 using ByteThis.XamarinFramework.UI.ViewCells;
 using LorleLin.App.UI.Themes;
 using ByteThis.Essentials;
-using ByteThis.XamarinFramework.UI.Views.TitleBar;
+using static ByteThis.XamarinFramework.UI.Views.TitleBar;
 using Xamarin.CommunityToolkit.UI.Views;
 using System.Runtime.CompilerServices;
 using LorleLin.App.Core.Printing.PrintJobs;

@@ -1,7 +1,7 @@
 using ByteThis.XamarinForms;
 using ByteThis.XamarinFramework.UI;
 using ByteThis.XamarinFramework.UI.ViewCells;
-using ByteThis.XamarinFramework.UI.Views.TitleBar;
+using static ByteThis.XamarinFramework.UI.Views.TitleBar;
 
 using LorleLin.App.Core;
 using LorleLin.App.Core.DataManager;
@@ -18,7 +18,6 @@ using LorleLin.App.UI.Themes;
 
 using System;
 using System.Windows.Input;
-using Xamarin.CommunityToolkit.Behaviors;
 using Xamarin.Forms;
 
 using AbsoluteLayout = ByteThis.XamarinFramework.UI.Controls.Ovverides.AbsoluteLayout;
@@ -111,9 +110,9 @@ namespace LorleLin.App.UI.Pages
                     refreshView.Content = cvData;
                     {
                         var withBlock3 = rootLayout;
-                        withBlock3.AddChild(TitleBar, 0, 0, columnspan: 1, rowspan : 1);
-                        withBlock3.AddChild(refreshView, 0, 1, columnspan: 1, rowspan : 1);
-                        withBlock3.AddChild(statusBarLayout, 0, 2, columnspan: 1, rowspan : 1);
+                        withBlock3.AddChild(TitleBar, 0, 0, colSpan: 1, rowSpan : 1);
+                        withBlock3.AddChild(refreshView, 0, 1, colSpan: 1, rowSpan : 1);
+                        withBlock3.AddChild(statusBarLayout, 0, 2, colSpan: 1, rowSpan : 1);
                     }
                     content.Children.Add(rootLayout, 0, 0, 1, 1);
                 }
@@ -139,7 +138,7 @@ namespace LorleLin.App.UI.Pages
             // Only an unpaid balance above zero creates a payment.
             if (factura.RestDePlata > 0M)
             {
-                if ((await QuestionDialog.Show(Navigation, "Încasare", "Doriți să încasați factura?", false, "Da", "Nu", "Renunță") == DialogButtonType.Cancel))
+                if ((await QuestionDialog.Show(Navigation, "Încasare", "Doriți să încasați factura?", false, "Da", "Nu", "Renunță") != DialogButtonType.Yes))
                     return;
                 // Payments are allowed only in the current month, and this is checked after the
                 // staff member confirms.
@@ -156,7 +155,7 @@ namespace LorleLin.App.UI.Pages
                     return;
                 }
             }
-            else if ((await QuestionDialog.Show(Navigation, "Imprimare", "Doriți să reimprimați chitanța?", false, "Da", "Nu", "Renunță") == DialogButtonType.Cancel))
+            else if ((await QuestionDialog.Show(Navigation, "Imprimare", "Doriți să reimprimați chitanța?", false, "Da", "Nu", "Renunță") != DialogButtonType.Yes))
                 return;
             // On both paths the receipt is found by invoice code and location, so a reprint needs
             // a payment already stored for that pair.

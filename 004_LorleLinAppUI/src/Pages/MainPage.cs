@@ -1,6 +1,5 @@
 using ByteThis.XamarinFramework.UI.Controls.Ovverides;
 using ByteThis.XamarinFramework.UI.ViewCells;
-using ByteThis.XamarinFramework.UI.Pages;
 using ByteThis.XamarinFramework.UI.Views;
 using ByteThis.XamarinFramework.UI;
 using ByteThis.XamarinForms;
@@ -108,9 +107,9 @@ namespace LorleLin.App.UI.Pages
                     // enough for the connection to drop.
                     if (DataSource.Instance.CurrentNetworkStatus.Online && downloadData)
                     {
-                        // Button2 is the "Nu" answer in the call, so a new vehicle is picked only
-                        // when the crew does not confirm the current one.
-                        if (await QuestionDialog.Show(Navigation, "Confirmare autovehicul", "Autovehicolul curent:\n" + DataSource.Instance.NrAutoSelectionat + "\nDoriți să schimbați autovehiculul?", false, "Da", "Nu", "Renunță") == DialogButtonType.Button2)
+                        // Yes is the "Da" answer in the call, so a new vehicle is picked only when
+                        // the crew asks to change the current one.
+                        if (await QuestionDialog.Show(Navigation, "Confirmare autovehicul", "Autovehicolul curent:\n" + DataSource.Instance.NrAutoSelectionat + "\nDoriți să schimbați autovehiculul?", false, "Da", "Nu", "Renunță") == DialogButtonType.Yes)
                         {
                             var vehicles = await HttpRestApi.VehicleHeaders(DataSource.Instance.DateFirma.ID);
                             if (!vehicles.Success)

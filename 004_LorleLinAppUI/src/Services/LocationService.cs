@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using ByteThis.Essentials.NetworkService;
 using LorleLin.App.Core.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -3,7 +3,7 @@ using Android.StandIn;
 
 namespace Xamarin.Essentials
 {
-    public static class AppInfo
+    public static partial class AppInfo
     {
         public static string Name => DeviceFolder.Device("AppName", "LorleLin");
 

@@ -1,13 +1,9 @@
 using ByteThis.XamarinFramework.UI.Controls;
-using ByteThis.XamarinFramework.UI.Pages;
 using ByteThis.XamarinFramework.UI.Views;
 using ByteThis.XamarinFramework.UI;
 using ByteThis.XamarinForms;
 using LorleLin.App.Core.DataManager;
-using LorleLin.App.Core.Models.Forms;
 using LorleLin.App.UI.Dialogs;
-using LorleLin.App.UI.Pages.FormViewTemplates;
-using LorleLin.App.UI.ViewCells;
 using LorleLin.App.UI;
 using System;
 using System.Linq;

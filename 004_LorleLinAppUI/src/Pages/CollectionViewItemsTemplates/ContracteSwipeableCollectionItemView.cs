@@ -1,13 +1,13 @@
 using System;
-using RenteRio.XamarinForms;
-using RenteRio.XamarinFramework.UI;
-using RenteRio.XamarinFramework.UI.DataTemplates.CollectionViewItemDataTemplate;
+using ByteThis.XamarinForms;
+using ByteThis.XamarinFramework.UI;
+using ByteThis.XamarinFramework.UI.DataTemplates.CollectionViewItemDataTemplate;
 using LorleLin.App.Core.Models.Contracte;
 using LorleLin.App.UI.Dialogs;
 using Xamarin.Forms;
-using Settings = RenteRio.XamarinFramework.UI.Settings.CustomFonts;
-using Colors = RenteRio.XamarinFramework.UI.Settings.Colors;
-using RenteRio.XamarinFramework.UI.Controls;
+using Settings = ByteThis.XamarinFramework.UI.Settings.CustomFonts;
+using Colors = ByteThis.XamarinFramework.UI.Settings.Colors;
+using ByteThis.XamarinFramework.UI.Controls;
 
 namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
 {
@@ -320,7 +320,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
             {
                 CellLayout.BackgroundColor = Color.White;
             }
-            lbAlert.IsVisible = context.SchedulingType != Core.Models.Programare.SchedulingType.None;
+            lbAlert.IsVisible = context.SchedulingType != Core.Services.Dto.Scheduling.RouteSchedulingType.None;
             // Only a change to false is acted on here. Opening the panel is left to the swipe
             // gesture itself, which has already set the flag through RigthPanelStatusChanged.
             if (propertyName == nameof(context.SwipePanelOpened))

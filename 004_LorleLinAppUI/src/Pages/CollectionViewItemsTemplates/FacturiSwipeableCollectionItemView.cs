@@ -2,7 +2,6 @@ using ByteThis.XamarinForms;
 using ByteThis.XamarinFramework.UI;
 using ByteThis.XamarinFramework.UI.Controls;
 using ByteThis.XamarinFramework.UI.DataTemplates.CollectionViewItemDataTemplate;
-using ByteThis.XamarinFramework.UI.Extensions;
 using ByteThis.XamarinFramework.UI.Settings;
 using LorleLin.App.Core.Models.Facturi;
 using System;
@@ -139,7 +138,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
                 BackgroundColor = Color.White,
                 Margin = 2,
                 Padding = 0,
-                BorderColor = Settings.Colors.Selector.Separator,
+                BorderColor = Colors.Selector.Separator,
                 CornerRadius = 10,
                 Content = grid
             };

@@ -1,7 +1,6 @@
 using ByteThis.XamarinFramework.UI;
 using ByteThis.XamarinFramework.UI.Controls;
 using ByteThis.XamarinFramework.UI.DataTemplates.CollectionViewItemDataTemplate;
-using ByteThis.XamarinFramework.UI.Extensions;
 using ByteThis.XamarinFramework.UI.Settings;
 using LorleLin.App.Core.Models.Colectari;
 using System;
@@ -93,7 +92,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
                 BackgroundColor = Color.White,
                 Margin = 2,
                 Padding = 0,
-                BorderColor = Settings.Colors.Selector.Separator,
+                BorderColor = Colors.Selector.Separator,
                 CornerRadius = 10,
                 Content = grid
             };
