@@ -10,7 +10,7 @@ namespace ByteThis.XamarinFramework.UI.Controls
     public class IconButton : ContentView
     {
         internal readonly Label IconLabel;
-        protected readonly StackLayout Layout;
+        protected readonly StackLayout IconLayout;
 
         public event EventHandler<ButtonClickedEventArgs> Clicked;
 
@@ -24,8 +24,8 @@ namespace ByteThis.XamarinFramework.UI.Controls
                 HorizontalOptions = LayoutOptions.Center,
                 VerticalOptions = LayoutOptions.CenterAndExpand
             };
-            Layout = new StackLayout { Spacing = 0, Children = { IconLabel } };
-            Content = Layout;
+            IconLayout = new StackLayout { Spacing = 0, Children = { IconLabel } };
+            Content = IconLayout;
             var tap = new TapGestureRecognizer();
             tap.Tapped += (s, e) => SendClicked();
             GestureRecognizers.Add(tap);
@@ -82,8 +82,8 @@ namespace ByteThis.XamarinFramework.UI.Controls
 
         public IconLabelButton(IconAlignment alignment)
         {
-            Layout.Orientation = alignment == IconAlignment.Top ? StackOrientation.Vertical : StackOrientation.Horizontal;
-            Layout.Children.Add(_label);
+            IconLayout.Orientation = alignment == IconAlignment.Top ? StackOrientation.Vertical : StackOrientation.Horizontal;
+            IconLayout.Children.Add(_label);
         }
 
         public string LabelText
