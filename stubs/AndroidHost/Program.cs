@@ -1,5 +1,6 @@
 // Stand-in for the Android launcher: it starts the activity marked MainLauncher, runs the main thread and prints what the app shows.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -31,45 +32,41 @@ namespace AndroidHost
 
             var launcher = Assembly.Load("Evmemex.Mobile.Droid").GetTypes()
                 .Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
-            Dispatcher.Post(() =>
+            Dispatcher.Post(() => ((Activity)Activator.CreateInstance(launcher)).PerformCreate(null));
+            var shown = new List<Page>();
+            Dispatcher.Pump(() =>
             {
-                ((Activity)Activator.CreateInstance(launcher)).PerformCreate(null);
-                Watch(Application.Current);
-            });
-            Dispatcher.Pump(() => stop, TimeSpan.FromDays(1));
+                Watch(shown);
+                return stop;
+            }, TimeSpan.FromDays(1));
             return 0;
         }
 
         /// <summary>
-        /// Prints each page and dialog shown and closed.
+        /// Prints each page and dialog that has been shown or closed since the last look.
         /// </summary>
-        private static void Watch(Application application)
+        private static void Watch(List<Page> shown)
         {
-            if (application == null)
-                return;
-            Shown(application.MainPage);
-            application.PropertyChanged += (s, e) =>
+            var main = Application.Current?.MainPage;
+            var pages = new List<Page>();
+            if (main != null)
             {
-                if (e.PropertyName == nameof(Application.MainPage))
-                    Shown(application.MainPage);
-            };
-            application.ModalPushed += (s, e) => Shown(e.Modal);
-            application.ModalPopped += (s, e) => Print("closed", e.Modal);
-        }
-
-        private static void Shown(Page page)
-        {
-            if (page == null)
-                return;
-            Print("shown", page);
-            if (page is NavigationPage navigationPage)
+                pages.Add(main);
+                pages.AddRange(main.Navigation.NavigationStack);
+                pages.AddRange(main.Navigation.ModalStack.SelectMany(m => m is NavigationPage n ? new[] { m }.Concat(n.Navigation.NavigationStack) : new[] { m }));
+            }
+            foreach (var page in shown.Except(pages).ToList())
             {
-                Print("shown", navigationPage.CurrentPage);
-                navigationPage.Pushed += (s, e) => Print("shown", e.Page);
-                navigationPage.Popped += (s, e) => Print("closed", e.Page);
+                Print("closed", page);
+                shown.Remove(page);
+            }
+            foreach (var page in pages.Except(shown).ToList())
+            {
+                Print("shown", page);
+                shown.Add(page);
             }
         }
 
-        private static void Print(string what, Page page) => Console.WriteLine($"{what}: {page.GetType().Name} \"{page.Title}\"");
+        private static void Print(string what, Page page) => Console.WriteLine($"{what}: {page.StyleId ?? page.GetType().Name} \"{page.Title}\"");
     }
 }

@@ -28,6 +28,7 @@ namespace ByteThis.XamarinFramework.UI.Dialogs.Base
         readonly Color _buttonBackground;
         readonly Color _buttonForeground;
         readonly TaskCompletionSource<DialogButtonType> _result = new TaskCompletionSource<DialogButtonType>();
+        bool _closing;
 
         #endregion
 
@@ -59,7 +60,7 @@ namespace ByteThis.XamarinFramework.UI.Dialogs.Base
             };
             var layout = new AbsoluteLayout();
             layout.Children.Add(_card);
-            _page = new PopupPage(this) { BackgroundColor = Color.FromRgba(0, 0, 0, 0.5), Content = layout };
+            _page = new PopupPage(this) { StyleId = GetType().Name, BackgroundColor = Color.FromRgba(0, 0, 0, 0.5), Content = layout };
             Bounds = new Rectangle(0.5, 0.5, 0.9, AbsoluteLayout.AutoSize);
         }
 
@@ -118,7 +119,7 @@ namespace ByteThis.XamarinFramework.UI.Dialogs.Base
         public string Title
         {
             get => _title.Text;
-            set => _title.Text = value;
+            set => _title.Text = _page.Title = value;
         }
 
         public string Message
@@ -153,16 +154,22 @@ namespace ByteThis.XamarinFramework.UI.Dialogs.Base
         }
 
         /// <summary>
-        /// Closes with result when QueryClose agrees; it may come before Display.
+        /// Closes with result when QueryClose agrees; it may come before Display. The card fades
+        /// out, and Display returns once it is gone.
         /// </summary>
-        public void SetResult(DialogButtonType result)
+        public async void SetResult(DialogButtonType result)
         {
-            if (_result.Task.IsCompleted || !QueryClose(result))
+            if (_closing || _result.Task.IsCompleted || !QueryClose(result))
             {
                 return;
             }
-            _result.TrySetResult(result);
+            _closing = true;
+            if (_page.Navigation.ModalStack.Contains(_page))
+            {
+                await _card.FadeTo(0, 250);
+            }
             Hide();
+            _result.TrySetResult(result);
         }
 
         /// <summary>
