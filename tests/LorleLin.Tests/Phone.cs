@@ -1,6 +1,8 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Reflection;
+using LorleLin.App.Core.DataManager;
 using Xunit;
 
 // DataSource is one instance per process and the device folder is read from the environment.
@@ -19,6 +21,9 @@ namespace LorleLin.Tests
             var folder = Path.Combine(Path.GetTempPath(), "lorlelin-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("DEVICE_DIR", folder);
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("ro-RO");
+            // A new process on the phone: the app's static state starts over.
+            typeof(DataSource).GetField("sharedInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            LorleLin.App.UI.App.IsInitialized = false;
             Xamarin.Forms.Forms.Init(null, null);
             return folder;
         }

@@ -41,7 +41,7 @@ namespace LorleLin.Tests.UI
             ((StackLayout)((StackLayout)((Frame)((ContentPage)dialog).Content).Content).Children.Last())
                 .Children.OfType<Button>().Single(b => b.Text == "Nu").SendClicked();
 
-            Assert.True(answer.IsCompleted);
+            Assert.True(Android.StandIn.Dispatcher.Pump(() => answer.IsCompleted, System.TimeSpan.FromSeconds(5)));
             Assert.Equal(DialogButtonType.Negative, await answer);
             Assert.Empty(Application.Current.MainPage.Navigation.ModalStack);
         }
