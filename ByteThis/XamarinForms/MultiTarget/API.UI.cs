@@ -1,4 +1,7 @@
+using Android.Content;
+using Android.Provider;
 using Android.StandIn;
+using ByteThis.XamarinForms.MultiTarget.Platforms;
 
 namespace ByteThis.XamarinForms.MultiTarget
 {
@@ -9,8 +12,8 @@ namespace ByteThis.XamarinForms.MultiTarget
         /// </summary>
         public static bool IsGpsEnabled => DeviceFolder.Device("GpsEnabled", true);
 
-        public static void OpenLocationSettings() => DeviceFolder.Log("settings android.settings.LOCATION_SOURCE_SETTINGS");
+        public static void OpenLocationSettings() => BaseActivity.Current.StartActivity(new Intent(Settings.ActionLocationSourceSettings));
 
-        public static void StartDateSettings() => DeviceFolder.Log("settings android.settings.DATE_SETTINGS");
+        public static void StartDateSettings() => BaseActivity.Current.StartActivity(new Intent(Settings.ActionDateSettings));
     }
 }
