@@ -53,8 +53,9 @@ namespace LorleLin.Server
         public static CompanyServer Start(params string[] args)
         {
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
+            // The app fetches the update package from the port below the API's.
             if (string.IsNullOrEmpty(builder.Configuration["urls"]))
-                builder.WebHost.UseUrls("http://127.0.0.1:1237");
+                builder.WebHost.UseUrls("http://127.0.0.1:1237", "http://127.0.0.1:1236");
             builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
             var server = new CompanyServer(builder.Build(), JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json"))).AsObject());
             server.App.Start();
@@ -88,14 +89,17 @@ namespace LorleLin.Server
                 bool old = Version.TryParse(version, out var current) && current < Version.Parse(latest);
                 return new JsonObject { ["LatestVersion"] = latest, ["UpdatePath"] = old ? (string)Data["Versiune"]["UpdatePath"] : null };
             }));
+            // The update package: a stand-in file naming the latest version.
+            App.MapGet("{name}.apk", (string name) => Results.Bytes(System.Text.Encoding.UTF8.GetBytes($"{name} {Data["Versiune"]["LatestVersion"]}"), "application/vnd.android.package-archive"));
             App.MapPost("System/RegisterDevice", async (HttpRequest request) =>
             {
                 var body = await JsonNode.ParseAsync(request.Body);
                 return Guarded(request, false, () => RegisterDevice(request.Headers["DeviceId"].ToString(), request.Headers.UserAgent.ToString(), body));
             });
+            // The server's clock runs ClockOffset ahead of the machine's.
             App.MapGet("System/ServerInfo", (HttpRequest request) => Guarded(request, true, () => new JsonObject
             {
-                ["Info"] = new JsonObject { ["ServerUtcDateTime"] = DateTime.UtcNow, ["OfflineTimeTolerance"] = Data["OfflineTimeTolerance"].DeepClone() }
+                ["Info"] = new JsonObject { ["ServerUtcDateTime"] = DateTime.UtcNow + TimeSpan.Parse((string)Data["ClockOffset"]), ["OfflineTimeTolerance"] = Data["OfflineTimeTolerance"].DeepClone() }
             }));
             App.MapGet("System/DateFirma", (HttpRequest request) => Guarded(request, true, () => new JsonObject { ["DateFirma"] = Data["DateFirma"].DeepClone() }));
         }

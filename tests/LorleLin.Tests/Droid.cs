@@ -61,9 +61,9 @@ namespace LorleLin.Tests
         /// Starts the app and waits for the start to end, with the route's month, route and vehicle
         /// chosen in the settings dialog and the data downloaded.
         /// </summary>
-        public static Droid StartConfigured()
+        public static Droid StartConfigured(Action<JObject> device = null)
         {
-            var droid = Start();
+            var droid = Start(device: device);
             droid.Dialog("DownloadDataDialog");
             droid.Choose(Data.GetLunaCurenta, "Traseu Centru", "CJ-10-ECO");
             droid.Tap("Da");

@@ -24,6 +24,7 @@ namespace LorleLin.Tests
             // A new process on the phone: the app's static state starts over.
             typeof(DataSource).GetField("sharedInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             LorleLin.App.UI.App.IsInitialized = false;
+            typeof(Xamarin.Forms.MessagingCenter).GetMethod("ClearSubscribers", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             Xamarin.Forms.Forms.Init(null, null);
             return folder;
         }

@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Net.Http;
+using System.Threading.Tasks;
 using Android.StandIn;
 
 namespace ByteThis.XamarinForms.DependencyService
@@ -8,8 +12,16 @@ namespace ByteThis.XamarinForms.DependencyService
     public static class Updater
     {
         /// <summary>
-        /// Hands the package at url to the installer.
+        /// Downloads the package at url into the app's files and hands it to the installer.
         /// </summary>
-        public static void UpdateApp(string url) => DeviceFolder.Log($"install {url}");
+        public static async Task UpdateApp(string url)
+        {
+            var file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), Path.GetFileName(new Uri(url).LocalPath));
+            using (var client = new HttpClient())
+            {
+                File.WriteAllBytes(file, await client.GetByteArrayAsync(url));
+            }
+            DeviceFolder.Log($"install {file}");
+        }
     }
 }

@@ -23,8 +23,8 @@ namespace Xamarin.Forms
 namespace Xamarin.Forms.Platform.Android
 {
     /// <summary>
-    /// Hosts the app: it starts it and tells each page when it is shown and hidden, as the
-    /// device's page renderers do.
+    /// Hosts the app: it starts it, puts it to sleep and resumes it with the activity, and tells
+    /// each page when it is shown and hidden, as the device's page renderers do.
     /// </summary>
     public class FormsAppCompatActivity : Activity
     {
@@ -37,6 +37,18 @@ namespace Xamarin.Forms.Platform.Android
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+        }
+
+        protected override void OnPause()
+        {
+            base.OnPause();
+            _application?.SendSleep();
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            _application?.SendResume();
         }
 
         protected void LoadApplication(Application application)

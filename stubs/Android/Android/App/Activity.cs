@@ -31,6 +31,14 @@ namespace Android.App
         {
         }
 
+        protected virtual void OnPause()
+        {
+        }
+
+        protected virtual void OnResume()
+        {
+        }
+
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
         {
         }
@@ -39,5 +47,15 @@ namespace Android.App
         /// What the system does to create the activity.
         /// </summary>
         public void PerformCreate(Bundle savedInstanceState) => OnCreate(savedInstanceState);
+
+        /// <summary>
+        /// What the system does when the user leaves the activity.
+        /// </summary>
+        public void PerformPause() => OnPause();
+
+        /// <summary>
+        /// What the system does when the user returns to the activity.
+        /// </summary>
+        public void PerformResume() => OnResume();
     }
 }
