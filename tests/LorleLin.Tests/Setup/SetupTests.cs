@@ -29,6 +29,21 @@ namespace LorleLin.Tests.Setup
             droid.Tap("Bine");
         }
 
+        /// <summary>
+        /// Starts with the server's clock that far ahead and chooses the route; the clock check
+        /// after the download shows the invalid system time page.
+        /// </summary>
+        private static Droid StartWithServerClock(string offset)
+        {
+            var droid = Droid.Start();
+            droid.Server.Data["ClockOffset"] = offset;
+            droid.Dialog("DownloadDataDialog");
+            droid.Choose(Droid.Data.GetLunaCurenta, "Traseu Centru", "CJ-10-ECO");
+            droid.Tap("Da");
+            droid.Dialog("InvalidSystemTimePage", 30);
+            return droid;
+        }
+
         [Fact]
         public async Task SetupAfterAWrongPasswordPrintsATestPageMailsTheDatabaseAndSavesThenReconnects()
         {
@@ -85,13 +100,9 @@ namespace LorleLin.Tests.Setup
         [Fact]
         public async Task ServerClockAheadShowsTheTimePageUntilTheTimeIsRight()
         {
-            await using var droid = Droid.Start();
-            droid.Server.Data["ClockOffset"] = "00:10:00";
-            droid.Dialog("DownloadDataDialog");
-            droid.Choose(Droid.Data.GetLunaCurenta, "Traseu Centru", "CJ-10-ECO");
-            droid.Tap("Da");
+            await using var droid = StartWithServerClock("00:10:00");
 
-            var page = droid.Dialog("InvalidSystemTimePage", 30);
+            var page = droid.Top;
             Assert.Contains("Data și ora sistemului nu sunt corecte", droid.Texts);
             droid.Tap("Corectează data și ora");
             Assert.Contains("Intent android.settings.DATE_SETTINGS", InitializeTests.ActivityLog(droid));
@@ -114,14 +125,8 @@ namespace LorleLin.Tests.Setup
         [Fact]
         public async Task OfflineLongerThanTheToleranceShowsTheLastConnection()
         {
-            await using var droid = Droid.Start();
             // The last answer came two hours ago.
-            droid.Server.Data["ClockOffset"] = "-02:00:00";
-            droid.Dialog("DownloadDataDialog");
-            droid.Choose(Droid.Data.GetLunaCurenta, "Traseu Centru", "CJ-10-ECO");
-            droid.Tap("Da");
-            droid.Dialog("InvalidSystemTimePage", 30);
-
+            await using var droid = StartWithServerClock("-02:00:00");
             await droid.Server.App.StopAsync();
 
             Assert.True(droid.Until(() => droid.Texts.Contains("Nu s-a putut stabili conexiunea cu serverul")));
