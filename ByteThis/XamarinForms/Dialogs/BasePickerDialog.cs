@@ -17,6 +17,7 @@ namespace ByteThis.XamarinForms
 
         public BasePickerDialog(string icon, string title, bool hasSearchBar)
         {
+            Title = title;
             HasSearchBar = hasSearchBar;
             _searchBar.TextChanged += (s, e) => OnSearch(e.NewTextValue);
             _list.SelectionChanged += (s, e) =>

@@ -13,6 +13,7 @@ namespace ByteThis.XamarinForms
 
         public MessageDialog(DialogIcon icon, string title, string message, params DialogButton[] buttons)
         {
+            Title = title;
             Body.Children.Add(new Label { Text = message });
             foreach (var button in buttons)
             {

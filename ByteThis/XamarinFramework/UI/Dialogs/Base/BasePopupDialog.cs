@@ -118,7 +118,7 @@ namespace ByteThis.XamarinFramework.UI.Dialogs.Base
         public string Title
         {
             get => _title.Text;
-            set => _title.Text = value;
+            set => _title.Text = _page.Title = value;
         }
 
         public string Message
