@@ -2,12 +2,13 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.StandIn;
 using ByteThis.Essentials.MVVM.Base;
 using ByteThis.XamarinForms.MultiTarget.Platforms;
 using LorleLin.App.Core.Services;
 using LorleLin.App.UI.Pages;
 using LorleLin.App.UI.Themes;
-using Xamarin.Essentials;
+using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Xunit;
 
@@ -54,23 +55,26 @@ namespace LorleLin.Tests.Setup
             Assert.True(File.Exists(Path.Combine(droid.Folder, "files", "ByteThis.LorleLin.Db.BK")));
         }
 
-        [Fact]
-        public async Task GpsOffStopsOnTheErrorStepAndOpensTheLocationSettingsThenRetryGoesOn()
+        [Theory]
+        [InlineData("GpsEnabled", "false", "activați locația", "Intent android.settings.LOCATION_SOURCE_SETTINGS")]
+        [InlineData("MockLocation", "true", "activați locația", "Intent android.settings.LOCATION_SOURCE_SETTINGS")]
+        [InlineData("Permissions", "{ 'LocationWhenInUse': 'Denied' }", "permiteți accesul la locația", "settings application")]
+        public async Task LocationUnavailableStopsOnTheErrorStepAndOpensTheSettingsThenRetryGoesOn(string key, string value, string message, string settings)
         {
-            await using var droid = Droid.Start(device: json => json["GpsEnabled"] = false);
+            await using var droid = Droid.Start(device: json => json[key] = JToken.Parse(value));
 
             droid.Dialog("MessageDialog");
-            Assert.Contains("Pentru a folosi aplicația activați locația dispozitivului", droid.Texts);
+            Assert.Contains(droid.Texts, t => t.Contains(message));
             droid.Tap("Renunță");
             droid.Dialog("InitializeDialog");
             Assert.True(droid.Until(() => droid.All<Button>().Select(b => b.Text).SequenceEqual(new[] { "Configurări", "Reîncearcă" })));
-            Assert.Contains("Intent android.settings.LOCATION_SOURCE_SETTINGS", ActivityLog(droid));
+            Assert.Contains(settings, ActivityLog(droid));
             Assert.Empty(droid.Server.Data["Dispozitive"].AsArray());
 
-            // The crew switches the GPS on in the settings screen and retries.
-            var device = Android.StandIn.DeviceFolder.ReadJson("device.json");
-            device["GpsEnabled"] = true;
-            Android.StandIn.DeviceFolder.WriteJson("device.json", device);
+            // The crew mends it in the settings screen and retries.
+            var device = DeviceFolder.ReadJson("device.json");
+            device.Remove(key);
+            DeviceFolder.WriteJson("device.json", device);
             droid.Tap("Reîncearcă");
 
             droid.Dialog("DownloadDataDialog");
