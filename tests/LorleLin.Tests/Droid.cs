@@ -67,7 +67,8 @@ namespace LorleLin.Tests
             droid.Dialog("DownloadDataDialog");
             droid.Choose(Data.GetLunaCurenta, "Traseu Centru", "CJ-10-ECO");
             droid.Tap("Da");
-            droid.Until(() => droid.Top is MainPage && Data.DataUltimaActualizare.HasValue, 30);
+            // The subtitle shows the vehicle once the main page has ended the run that downloaded.
+            droid.Until(() => droid.Top is MainPage && Data.DataUltimaActualizare.HasValue && droid.Texts.Any(t => t.Contains("CJ-10-ECO")), 30);
             return droid;
         }
 

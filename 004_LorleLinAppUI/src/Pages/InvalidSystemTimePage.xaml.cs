@@ -29,7 +29,7 @@ namespace LorleLin.App.UI.Pages
 
 		private void Instance_OnNetworkStatusChanged(object sender, DataSource.NetworkStatusChangedArgs e)
 		{
-			this.RefreshInfo();
+			Device.BeginInvokeOnMainThread(this.RefreshInfo);
 		}
 
 		protected override void OnDisappearing()
