@@ -65,7 +65,7 @@ namespace LorleLin.App.UI.Dialogs
                 }
                 if (punctDeLucru != null)
                 {
-                    await Xamarin.Essentials.Launcher.OpenAsync(new Uri($"http://maps.google.com/maps?saddr=Current+Location&daddr={Uri.EscapeDataString(_contract.Adresa)}&directionsmode=transit"));
+                    await Xamarin.Essentials.Launcher.OpenAsync(new Uri($"http://maps.google.com/maps?saddr=Current+Location&daddr={Uri.EscapeDataString(punctDeLucru.Adresa)}&directionsmode=transit"));
                 }
             }
             catch (Exception ex)

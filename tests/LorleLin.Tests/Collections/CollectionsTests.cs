@@ -1,0 +1,228 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.StandIn;
+using ByteThis.XamarinForms;
+using ByteThis.XamarinFramework.UI.Controls;
+using LorleLin.App.Core.Models.Colectari;
+using LorleLin.App.Core.Models.Contracte;
+using LorleLin.App.UI.Controls;
+using LorleLin.App.UI.Dialogs;
+using LorleLin.App.UI.Pages;
+using LorleLin.App.UI.ViewModels;
+using Microsoft.Data.Sqlite;
+using Xamarin.Forms;
+using Xunit;
+
+namespace LorleLin.Tests.Collections
+{
+    /// <summary>
+    /// Contract info, the collections list and the collection screen, reached from the contract
+    /// cards of the started app.
+    /// </summary>
+    public class CollectionsTests
+    {
+        [Fact]
+        public async Task ContractInfoShowsTheContactsDialsOneAndNavigatesToTheChosenWorkPoint()
+        {
+            await using var droid = Droid.StartConfigured();
+            Icon(Card(droid, 1001), "\uF401").SendClicked();
+            Shown<InfoContractDialog>(droid);
+            Assert.Contains("Brutaria Dorna SRL", droid.Texts);
+
+            var contact = droid.All<ContactView>().Single();
+            contact.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(contact);
+            droid.Tap("Navighează");
+            var puncte = (PuncteDeLucruDialog)droid.Dialog("PuncteDeLucruDialog");
+            puncte.SelectedItem = puncte.ItemsSource.Cast<PunctDeLucru>().Single(p => p.Denumire == "Depozit");
+
+            Assert.True(droid.Until(() => Log(droid).Contains("daddr=Str. Horea 14")));
+            Assert.Contains("dial 0740111222", Log(droid));
+        }
+
+        [Fact]
+        public async Task NewCollectionLineSavesTheTypedQuantityAndTheNextFormNumberAndReachesTheServer()
+        {
+            await using var droid = Droid.StartConfigured();
+            var next = Droid.Data.NextNumarFormular;
+            var vm = NewColectare(droid, 1001);
+            Assert.True(vm.CanEditDateTime);
+            var linie = vm.Items.First(l => l.Tip == TipArticol.Deseu);
+
+            var dialog = Edit(droid, vm, linie);
+            Assert.Contains($"Nr. formular FTC {next}", droid.Texts);
+            dialog.FindByName<Entry>("txtCantitate").Text = "12,5";
+            droid.Tap("Salvează");
+
+            Assert.True(droid.Until(() => droid.Top is ColectarePage));
+            Assert.False(vm.CanEditDateTime);
+            Assert.Equal(next + 1, Droid.Data.NextNumarFormular);
+            var saved = Droid.Data.GetLiniiColectare(linie.FKeyColectare).Single(l => l.FKeyArticol == linie.FKeyArticol);
+            Assert.Equal((12.5m, next, 44.4268m), (saved.Cantitate, saved.NumarFormular, saved.Latitude));
+            Assert.True(droid.Until(() => droid.Server.Data["Colectari"].AsArray().Any(c => (Guid)c["RecordGuid"] == linie.FKeyColectare), 20));
+        }
+
+        [Fact]
+        public async Task QuantityTypedAsWordsSavesZeroAndGpsOffSendsToTheLocationSettings()
+        {
+            await using var droid = Droid.StartConfigured();
+            var vm = NewColectare(droid, 1001);
+            var linie = vm.Items.First(l => l.Tip == TipArticol.Deseu);
+            var dialog = Edit(droid, vm, linie);
+            dialog.FindByName<Entry>("txtCantitate").Text = "doisprezece";
+            droid.Tap("Salvează");
+            Assert.True(droid.Until(() => droid.Top is ColectarePage));
+            Assert.Equal(0m, Droid.Data.GetLiniiColectare(linie.FKeyColectare).Single(l => l.FKeyArticol == linie.FKeyArticol).Cantitate);
+
+            var device = DeviceFolder.ReadJson("device.json");
+            device["GpsEnabled"] = false;
+            DeviceFolder.WriteJson("device.json", device);
+            vm.ModifyCommand.Execute(linie);
+            droid.Dialog("MessageDialog");
+            Assert.Contains("Pentru a folosi aplicația activați locația dispozitivului", droid.Texts);
+            droid.Tap("Renunță");
+            Assert.True(droid.Until(() => Log(droid).Contains("LOCATION_SOURCE_SETTINGS")));
+        }
+
+
+        [Fact]
+        public async Task CollectionsListRefreshesAndLoadsOlderCollectionsFromTheServerUntilNoneAreLeft()
+        {
+            await using var droid = Droid.StartConfigured();
+            var page = OpenColectari(droid, 1001);
+            Assert.Contains("2 înregistrări", droid.Texts);
+            Assert.Contains("Observații client", droid.Texts);
+
+            Sql(droid, "DELETE FROM Colectari WHERE ServerId = 1");
+            droid.All<RefreshView>().Single().Command.Execute(null);
+            Assert.Contains("1 înregistrări", droid.Texts);
+            var loadMore = (Button)Droid.Elements(page).OfType<CollectionView>().Single().Footer;
+            loadMore.SendClicked();
+            Assert.True(droid.Until(() => droid.Texts.Contains("2 înregistrări")));
+            loadMore.SendClicked();
+            droid.Dialog("MessageDialog");
+            Assert.Contains("Nu sunt disponibile alte înregistrări", droid.Texts);
+        }
+
+        [Fact]
+        public async Task CollectionNotDoneIsSavedEmptyThenDeletedWhileAnOldSyncedOneCannotBe()
+        {
+            await using var droid = Droid.StartConfigured();
+            var vm = NewColectare(droid, 1002);
+            vm.NoWasteColletionCommand.Execute(null);
+            droid.Dialog("MessageDialog");
+            droid.Tap("Da");
+            var page = Shown<Colectari>(droid);
+            Assert.Contains("1 înregistrări", droid.Texts);
+
+            var card = Card(page, x => true);
+            card.Swipe(100);
+            Icon(card, Fonts.CircleDelete).SendClicked();
+            droid.Dialog("MessageDialog");
+            droid.Tap("Da");
+            Assert.True(droid.Until(() => droid.Texts.Contains("0 înregistrări")));
+            Assert.Empty(Droid.Data.ColectariHeaders(1002));
+
+            Application.Current.MainPage.SendBackButtonPressed();
+            page = OpenColectari(droid, 1001);
+            card = Card(page, x => true);
+            card.Swipe(100);
+            Icon(card, Fonts.CircleDelete).SendClicked();
+            droid.Dialog("MessageDialog");
+            Assert.Contains("Ștergerea nu este posibilă!\nContactați departamentul administrativ", droid.Texts);
+        }
+
+        [Fact]
+        public async Task AddingACollectionWithoutWorkPointsSaysSo()
+        {
+            await using var droid = Droid.StartConfigured();
+            Sql(droid, "DELETE FROM PuncteDeLucru WHERE ContractId = 1002");
+            var page = OpenColectari(droid, 1002);
+            Icon(page, Fonts.CirclePlus).SendClicked();
+            droid.Dialog("MessageDialog");
+            Assert.Contains("Punct de lucru inexistent", droid.Texts);
+        }
+
+        /// <summary>
+        /// The card of that contract on the main list, built from the list's own template.
+        /// </summary>
+        internal static View Card(Droid droid, int contractId)
+        {
+            Assert.True(droid.Until(() => droid.Top is MainPage && !droid.All<RefreshView>().Single().IsRefreshing));
+            droid.All<CheckBox>().Single().IsChecked = true;
+            return Card(droid.Top, x => ((ContractHeader)x).ContractId == contractId);
+        }
+
+        /// <summary>
+        /// The card of the first item of the page's list that matches, built from the list's own
+        /// template.
+        /// </summary>
+        internal static dynamic Card(Page page, Func<object, bool> match)
+        {
+            var list = Droid.Elements(page).OfType<CollectionView>().First();
+            Assert.True(Android.StandIn.Dispatcher.Pump(() => list.ItemsSource?.Cast<object>().Any(match) == true, TimeSpan.FromSeconds(15)));
+            var view = (View)list.ItemTemplate.CreateContent();
+            view.BindingContext = list.ItemsSource.Cast<object>().First(match);
+            return view;
+        }
+
+        /// <summary>
+        /// Runs SQL on the phone's local database, as a crew's older data would leave it.
+        /// </summary>
+        internal static void Sql(Droid droid, string sql)
+        {
+            using var connection = new SqliteConnection($"Data Source={Path.Combine(droid.Folder, "files", "Database.db")};Pooling=False");
+            connection.Open();
+            using var command = connection.CreateCommand();
+            command.CommandText = sql;
+            command.ExecuteNonQuery();
+        }
+
+        /// <summary>
+        /// Waits for a page of that type on top (pages named in XAML carry that name in StyleId).
+        /// </summary>
+        internal static T Shown<T>(Droid droid) where T : Page
+        {
+            Assert.True(droid.Until(() => droid.Top is T), $"{typeof(T).Name} not shown; on top: {droid.Top?.GetType().Name}");
+            return (T)droid.Top;
+        }
+
+        internal static IconButton Icon(Element root, string glyph) => Droid.Elements(root).OfType<IconButton>().First(b => b.IconText == glyph);
+
+        internal static string Log(Droid droid) => File.ReadAllText(Path.Combine(droid.Folder, "activity.log"));
+
+        /// <summary>
+        /// Opens the contract's collections from its card, as the truck button does.
+        /// </summary>
+        internal static Colectari OpenColectari(Droid droid, int contractId)
+        {
+            Icon(Card(droid, contractId), Fonts.Camion).SendClicked();
+            return (Colectari)droid.Dialog("Colectari");
+        }
+
+        /// <summary>
+        /// Adds a collection with the "+" button, at the contract's first work point.
+        /// </summary>
+        internal static ColectareViewModel NewColectare(Droid droid, int contractId)
+        {
+            var page = OpenColectari(droid, contractId);
+            Icon(page, Fonts.CirclePlus).SendClicked();
+            if (droid.Until(() => droid.Top is PuncteDeLucruDialog, 2))
+            {
+                var puncte = (PuncteDeLucruDialog)droid.Top;
+                puncte.SelectedItem = puncte.ItemsSource.Cast<object>().First();
+            }
+            return (ColectareViewModel)Shown<ColectarePage>(droid).BindingContext;
+        }
+
+        /// <summary>
+        /// Taps a line of the collection screen and waits for its dialog.
+        /// </summary>
+        internal static Page Edit(Droid droid, ColectareViewModel vm, ColectareLinie linie)
+        {
+            vm.ModifyCommand.Execute(linie);
+            return Shown<ColectareDialog>(droid);
+        }
+    }
+}
