@@ -7,6 +7,7 @@ using ByteThis.XamarinForms;
 using ByteThis.XamarinFramework.UI.Controls;
 using LorleLin.App.Core.Models.Colectari;
 using LorleLin.App.Core.Models.Contracte;
+using LorleLin.App.UI.CollectionViewItemsTemplates;
 using LorleLin.App.UI.Controls;
 using LorleLin.App.UI.Dialogs;
 using LorleLin.App.UI.Pages;
@@ -144,6 +145,69 @@ namespace LorleLin.Tests.Collections
             Assert.Contains("Punct de lucru inexistent", droid.Texts);
         }
 
+        [Fact]
+        public async Task OpenedOldCollectionShowsItsTabsFooterAndLinesReadOnlyAndGoesBack()
+        {
+            await using var droid = Droid.StartConfigured();
+            var page = OpenColectari(droid, 1001);
+            var card = Card(page, x => ((ColectareHeader)x).ServerId == 1);
+            card.SwipeView.GestureRecognizers[0].SendTapped(card.SwipeView);
+            var vm = (ColectareViewModel)Shown<ColectarePage>(droid).BindingContext;
+
+            Assert.False(droid.All<DateTimePicker>().Single().IsEnabled);
+            Assert.Contains("Sofer: Popescu Ion, Auto: CJ-10-ECO", droid.Texts);
+            Assert.Equal("20 03 01", vm.Items.Single().Denumire);
+            droid.Tap("Ambalaje");
+            Assert.Equal("15 01 02", vm.Items.Single().Denumire);
+            var lines = droid.All<CollectionView>().Single();
+            var view = ((DataTemplateSelector)lines.ItemTemplate).SelectTemplate(vm.Items.Single(), lines).CreateContent();
+            Assert.IsType<LiniColectareAmbalajeSwipeableCollectionItemView>(view);
+
+            Edit(droid, vm, vm.Items.Single());
+            Assert.Contains("Salvează", droid.All<Button>().Where(b => !b.IsEnabled).Select(b => b.Text));
+            droid.Tap("Renunță");
+            Shown<ColectarePage>(droid).SendBackButtonPressed();
+            Shown<Colectari>(droid);
+        }
+
+        [Fact]
+        public async Task CollectionScreenPrintsALineFromItsDialogAndFromItsButtonAndThePackagingForm()
+        {
+            await using var droid = Droid.StartConfigured();
+            var vm = NewColectare(droid, 1001);
+            var next = Droid.Data.NextNumarFormular;
+            Assert.True(droid.All<DateTimePicker>().Single().CanEditDate);
+            var deseu = vm.Items.First(l => l.Tip == TipArticol.Deseu);
+            Edit(droid, vm, deseu).FindByName<Entry>("txtCantitate").Text = "7";
+            droid.Tap("Imprimă");
+            var copies = 0;
+            Assert.True(Printed(droid, text => (copies = text.Split($"Nr. FTC {next}").Length - 1) > 0));
+
+            vm.PrintFormularDeseuCommand.Execute(deseu);
+            droid.Tap("Da");
+            Assert.True(Printed(droid, text => text.Split($"Nr. FTC {next}").Length - 1 == 2 * copies));
+
+            droid.Tap("Ambalaje");
+            Edit(droid, vm, vm.Items.Single()).FindByName<Entry>("txtCantitate").Text = "3";
+            droid.Tap("Salvează");
+            Shown<ColectarePage>(droid);
+            droid.All<ByteThis.XamarinForms.ImageButton>().Single().Command.Execute(null);
+            droid.Tap("Da");
+            Assert.True(Printed(droid, text => text.Contains("AVIZ ARTICOLE SI SERVICII")));
+        }
+
+        [Fact]
+        public async Task CollectionsListPrintsTheFormsOfACollection()
+        {
+            await using var droid = Droid.StartConfigured();
+            var page = OpenColectari(droid, 1001);
+            var card = Card(page, x => ((ColectareHeader)x).ServerId == 1);
+            card.Swipe(-100);
+            Icon(card, Fonts.Printer).SendClicked();
+            droid.Tap("Da");
+            Assert.True(Printed(droid, text => text.Contains("Nr. FTC 339")));
+        }
+
         /// <summary>
         /// The card of that contract on the main list, built from the list's own template.
         /// </summary>
@@ -189,6 +253,17 @@ namespace LorleLin.Tests.Collections
         }
 
         internal static IconButton Icon(Element root, string glyph) => Droid.Elements(root).OfType<IconButton>().First(b => b.IconText == glyph);
+
+        /// <summary>
+        /// Waits for the printing to end with the printer file as expected, answering "Continuă"
+        /// between the copies as the crew does when printing one copy at a time.
+        /// </summary>
+        internal static bool Printed(Droid droid, Func<string, bool> expected) => droid.Until(() =>
+        {
+            droid.All<Button>().FirstOrDefault(b => b.Text == "Continuă")?.SendClicked();
+            var file = Path.Combine(droid.Folder, "bluetooth", "D-O PRINTER.prn");
+            return droid.Top is not PrintingDialog and not MessageDialog && File.Exists(file) && expected(File.ReadAllText(file));
+        });
 
         internal static string Log(Droid droid) => File.ReadAllText(Path.Combine(droid.Folder, "activity.log"));
 
