@@ -347,9 +347,9 @@ namespace LorleLin.App.UI.Pages
 
           // articole
           var linii = DataSource.Instance.GetLiniiColectare(header.RecordGuid);
-          // Ordinary articles get one collection form each; narcotics-declaration lines are left
-          // out here and printed together below as a single service declaration.
-          var articole = linii.Where(X => X.Tip != TipArticol.DeclaratieStupefiante).ToArray();
+          // Ordinary articles with a quantity get one collection form each; narcotics-declaration
+          // lines are left out here and printed together below as a single service declaration.
+          var articole = linii.Where(X => X.Cantitate > 0 && X.Tip != TipArticol.DeclaratieStupefiante).ToArray();
           foreach (var line in articole)
           {
             // Copy count comes from the contract extra data for this article at this address; with
@@ -378,7 +378,7 @@ namespace LorleLin.App.UI.Pages
               return;
           }
 
-          var servicii = DataSource.Instance.GetLiniiColectare(header.RecordGuid).Where(X => X.Tip == TipArticol.DeclaratieStupefiante).ToArray();
+          var servicii = DataSource.Instance.GetLiniiColectare(header.RecordGuid).Where(X => X.Cantitate > 0 && X.Tip == TipArticol.DeclaratieStupefiante).ToArray();
           if (servicii.Length > 0)
           {
             // The form number printed on the declaration is taken from the first service line

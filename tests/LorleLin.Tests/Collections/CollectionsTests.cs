@@ -61,7 +61,7 @@ namespace LorleLin.Tests.Collections
             Assert.Equal(next + 1, Droid.Data.NextNumarFormular);
             var saved = Droid.Data.GetLiniiColectare(linie.FKeyColectare).Single(l => l.FKeyArticol == linie.FKeyArticol);
             Assert.Equal((12.5m, next, 44.4268m), (saved.Cantitate, saved.NumarFormular, saved.Latitude));
-            Assert.True(droid.Until(() => droid.Server.Data["Colectari"].AsArray().Any(c => (Guid)c["RecordGuid"] == linie.FKeyColectare), 20));
+            Assert.True(droid.Until(() => OnServer(droid, linie.FKeyColectare), 20));
         }
 
         [Fact]
@@ -116,6 +116,8 @@ namespace LorleLin.Tests.Collections
             droid.Tap("Da");
             var page = Shown<Colectari>(droid);
             Assert.Contains("1 înregistrări", droid.Texts);
+            var guid = Droid.Data.ColectariHeaders(1002).Single().RecordGuid;
+            Assert.True(droid.Until(() => OnServer(droid, guid), 20));
 
             var card = Card(page, x => true);
             card.Swipe(100);
@@ -124,6 +126,7 @@ namespace LorleLin.Tests.Collections
             droid.Tap("Da");
             Assert.True(droid.Until(() => droid.Texts.Contains("0 înregistrări")));
             Assert.Empty(Droid.Data.ColectariHeaders(1002));
+            Assert.True(droid.Until(() => !OnServer(droid, guid), 20));
 
             Application.Current.MainPage.SendBackButtonPressed();
             page = OpenColectari(droid, 1001);
@@ -197,15 +200,24 @@ namespace LorleLin.Tests.Collections
         }
 
         [Fact]
-        public async Task CollectionsListPrintsTheFormsOfACollection()
+        public async Task CollectionsListPrintsTheFormsOfTheCollectedLinesOnly()
         {
             await using var droid = Droid.StartConfigured();
-            var page = OpenColectari(droid, 1001);
-            var card = Card(page, x => ((ColectareHeader)x).ServerId == 1);
+            var next = Droid.Data.NextNumarFormular;
+            var vm = NewColectare(droid, 1002);
+            Edit(droid, vm, vm.Items.First(l => l.Tip == TipArticol.Deseu)).FindByName<Entry>("txtCantitate").Text = "4";
+            droid.Tap("Salvează");
+            Shown<ColectarePage>(droid).SendBackButtonPressed();
+
+            var card = Card(Shown<Colectari>(droid), x => true);
             card.Swipe(-100);
             Icon(card, Fonts.Printer).SendClicked();
             droid.Tap("Da");
-            Assert.True(Printed(droid, text => text.Contains("Nr. FTC 339")));
+            var text = "";
+            Assert.True(Printed(droid, printed => (text = printed).Contains($"Nr. FTC {next}")));
+            Assert.False(droid.Until(() => droid.Top is PrintingDialog, 2));
+            Assert.Equal(text.Split("FORMULAR DE INCARCARE").Length, text.Split($"Nr. FTC {next}").Length);
+            Assert.DoesNotContain("AVIZ", File.ReadAllText(Path.Combine(droid.Folder, "bluetooth", "D-O PRINTER.prn")));
         }
 
         /// <summary>
@@ -264,6 +276,8 @@ namespace LorleLin.Tests.Collections
             var file = Path.Combine(droid.Folder, "bluetooth", "D-O PRINTER.prn");
             return droid.Top is not PrintingDialog and not MessageDialog && File.Exists(file) && expected(File.ReadAllText(file));
         });
+
+        internal static bool OnServer(Droid droid, Guid recordGuid) => droid.Server.Data["Colectari"].AsArray().Any(c => (Guid)c["RecordGuid"] == recordGuid);
 
         internal static string Log(Droid droid) => File.ReadAllText(Path.Combine(droid.Folder, "activity.log"));
 
