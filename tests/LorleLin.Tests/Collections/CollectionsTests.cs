@@ -48,7 +48,9 @@ namespace LorleLin.Tests.Collections
             await using var droid = Droid.StartConfigured();
             var next = Droid.Data.NextNumarFormular;
             var vm = NewColectare(droid, 1001);
-            Assert.True(vm.CanEditDateTime);
+            var picker = droid.All<DateTimePicker>().Single();
+            Assert.True(picker.IsEnabled && picker.CanEditDate);
+            droid.All<TimePicker>().Single().Time = new TimeSpan(7, 30, 0);
             var linie = vm.Items.First(l => l.Tip == TipArticol.Deseu);
 
             var dialog = Edit(droid, vm, linie);
@@ -57,7 +59,8 @@ namespace LorleLin.Tests.Collections
             droid.Tap("Salvează");
 
             Assert.True(droid.Until(() => droid.Top is ColectarePage));
-            Assert.False(vm.CanEditDateTime);
+            Assert.False(picker.IsEnabled);
+            Assert.Equal(DateTime.Today.AddHours(7.5), Droid.Data.GetColectare(linie.FKeyColectare).DataColectare);
             Assert.Equal(next + 1, Droid.Data.NextNumarFormular);
             var saved = Droid.Data.GetLiniiColectare(linie.FKeyColectare).Single(l => l.FKeyArticol == linie.FKeyArticol);
             Assert.Equal((12.5m, next, 44.4268m), (saved.Cantitate, saved.NumarFormular, saved.Latitude));
@@ -85,7 +88,6 @@ namespace LorleLin.Tests.Collections
             droid.Tap("Renunță");
             Assert.True(droid.Until(() => Log(droid).Contains("LOCATION_SOURCE_SETTINGS")));
         }
-
 
         [Fact]
         public async Task CollectionsListRefreshesAndLoadsOlderCollectionsFromTheServerUntilNoneAreLeft()
@@ -149,7 +151,7 @@ namespace LorleLin.Tests.Collections
         }
 
         [Fact]
-        public async Task OpenedOldCollectionShowsItsTabsFooterAndLinesReadOnlyAndGoesBack()
+        public async Task OpenedOldCollectionShowsItsFooterTabsAndNumberedLineReadOnlyAndGoesBack()
         {
             await using var droid = Droid.StartConfigured();
             var page = OpenColectari(droid, 1001);
@@ -159,16 +161,19 @@ namespace LorleLin.Tests.Collections
 
             Assert.False(droid.All<DateTimePicker>().Single().IsEnabled);
             Assert.Contains("Sofer: Popescu Ion, Auto: CJ-10-ECO", droid.Texts);
-            Assert.Equal("20 03 01", vm.Items.Single().Denumire);
+            vm.ModifyCommand.Execute(vm.Items.Single());
+            droid.Dialog("MessageDialog");
+            droid.Tap("Da");
+            Shown<ColectareDialog>(droid);
+            Assert.Contains("Nr. formular FTC 339", droid.Texts);
+            Assert.Contains("Salvează", droid.All<Button>().Where(b => !b.IsEnabled).Select(b => b.Text));
+            droid.Tap("Renunță");
+
+            Shown<ColectarePage>(droid);
             droid.Tap("Ambalaje");
-            Assert.Equal("15 01 02", vm.Items.Single().Denumire);
             var lines = droid.All<CollectionView>().Single();
             var view = ((DataTemplateSelector)lines.ItemTemplate).SelectTemplate(vm.Items.Single(), lines).CreateContent();
             Assert.IsType<LiniColectareAmbalajeSwipeableCollectionItemView>(view);
-
-            Edit(droid, vm, vm.Items.Single());
-            Assert.Contains("Salvează", droid.All<Button>().Where(b => !b.IsEnabled).Select(b => b.Text));
-            droid.Tap("Renunță");
             Shown<ColectarePage>(droid).SendBackButtonPressed();
             Shown<Colectari>(droid);
         }
@@ -179,7 +184,6 @@ namespace LorleLin.Tests.Collections
             await using var droid = Droid.StartConfigured();
             var vm = NewColectare(droid, 1001);
             var next = Droid.Data.NextNumarFormular;
-            Assert.True(droid.All<DateTimePicker>().Single().CanEditDate);
             var deseu = vm.Items.First(l => l.Tip == TipArticol.Deseu);
             Edit(droid, vm, deseu).FindByName<Entry>("txtCantitate").Text = "7";
             droid.Tap("Imprimă");
@@ -217,7 +221,7 @@ namespace LorleLin.Tests.Collections
             Assert.True(Printed(droid, printed => (text = printed).Contains($"Nr. FTC {next}")));
             Assert.False(droid.Until(() => droid.Top is PrintingDialog, 2));
             Assert.Equal(text.Split("FORMULAR DE INCARCARE").Length, text.Split($"Nr. FTC {next}").Length);
-            Assert.DoesNotContain("AVIZ", File.ReadAllText(Path.Combine(droid.Folder, "bluetooth", "D-O PRINTER.prn")));
+            Assert.DoesNotContain("AVIZ", text);
         }
 
         /// <summary>
@@ -297,7 +301,7 @@ namespace LorleLin.Tests.Collections
         {
             var page = OpenColectari(droid, contractId);
             Icon(page, Fonts.CirclePlus).SendClicked();
-            if (droid.Until(() => droid.Top is PuncteDeLucruDialog, 2))
+            if (droid.Until(() => droid.Top is PuncteDeLucruDialog or ColectarePage) && droid.Top is PuncteDeLucruDialog)
             {
                 var puncte = (PuncteDeLucruDialog)droid.Top;
                 puncte.SelectedItem = puncte.ItemsSource.Cast<object>().First();
