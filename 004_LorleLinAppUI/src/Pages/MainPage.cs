@@ -89,12 +89,12 @@ namespace LorleLin.App.UI.Pages
         /// </summary>
         private async void ShowParameterConfigAsync(bool downloadData)
         {
+            // A second call returns before try, so the finally below never clears the flag of
+            // the run that is still going.
+            if (downloadingData) return;
+            downloadingData = true;
             try
             {
-                // Returning here still goes through finally and resets the flag while another run
-                // may be going; the return is inside try.
-                if (downloadingData) return;
-                downloadingData = true;
 
                 if (DataSource.Instance.CurrentNetworkStatus.Online)
                 {
