@@ -365,7 +365,7 @@ namespace LorleLin.App.UI.Dialogs
 								}
 
 								// download colectari
-								progressBar.Progress = 0.35;
+								progressBar.Progress = 0.3;
 								Message = "Descărcare colectări";
 								HistoryWasteCollectionResponse resColectari = await HttpRestApi.Colectari(idTraseu);
 								if (!resColectari.Success)

@@ -139,6 +139,9 @@ namespace LorleLin.Tests.Operations
             await main.Navigation.PopAsync(false);
             buttons[2].SendClicked();
             Assert.True(droid.Until(() => droid.Top is InfoContractDialog));
+
+            await droid.Server.App.StopAsync();
+            Assert.True(droid.Until(() => Droid.Elements(main).OfType<Label>().Any(l => l.Text == "offline"), 20));
         }
 
         /// <summary>
