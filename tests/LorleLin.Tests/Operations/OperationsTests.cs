@@ -39,8 +39,7 @@ namespace LorleLin.Tests.Operations
 
             Assert.True(droid.Until(() => droid.Top is MainPage && Droid.Data.Contracte().Any(c => c.ContractId == 2001)));
             Assert.Equal((2, 2, 2, "CJ-20-ECO", luna), (Droid.Data.IdTraseuSelectionat, Droid.Data.IdCarrier, Droid.Data.IdReceiver, Droid.Data.NrAutoSelectionat, Droid.Data.LunaSelectionata));
-            var subtitle = droid.All<Label>().Single(l => l.Text == $"{luna} | CJ-20-ECO | Traseu Dej");
-            Assert.Equal(Color.Red, subtitle.TextColor);
+            Assert.True(droid.Until(() => droid.All<Label>().Any(l => l.Text == $"{luna} | CJ-20-ECO | Traseu Dej" && l.TextColor == Color.Red)));
 
             Menu(droid);
             Press(droid, "Borderou");
@@ -70,6 +69,7 @@ namespace LorleLin.Tests.Operations
             Assert.False(Droid.Data.LockSync);
 
             Droid.Data.StopDataSync();
+            droid.Until(() => false, 1); // a sync pass already running ends first
             Droid.Data.InsertIncasare(Droid.Data.GetFactura(Droid.Data.FacturiHeaders(501).First().ID));
             Droid.Data.ItemsCountChanged();
             Assert.True(droid.Until(() => droid.Texts.Contains("1  înregistrări de sincronizat")));
@@ -121,10 +121,12 @@ namespace LorleLin.Tests.Operations
             search.Text = "nimic de gasit";
             Assert.True(droid.Until(() => droid.Texts.Contains("0 înregistrări")));
             search.Text = "dorna";
-            droid.All<RefreshView>().Single().Command.Execute(null);
-            Assert.True(droid.Until(() => droid.Texts.Contains("1 înregistrări")));
-
             var list = droid.All<CollectionView>().Single();
+            Assert.True(droid.Until(() => droid.Texts.Contains("1 înregistrări") && list.ItemsSource != null));
+            var shown = list.ItemsSource;
+            droid.All<RefreshView>().Single().Command.Execute(null);
+            Assert.True(droid.Until(() => list.ItemsSource != null && list.ItemsSource != shown));
+
             var card = (View)list.ItemTemplate.CreateContent();
             card.BindingContext = list.ItemsSource.Cast<ContractHeader>().Single();
             var back = Droid.Elements(card).OfType<Grid>().Single(g => g.BackgroundColor == Color.FromHex("27AE60"));
