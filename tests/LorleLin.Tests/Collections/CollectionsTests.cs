@@ -59,7 +59,7 @@ namespace LorleLin.Tests.Collections
             droid.Tap("Salvează");
 
             Assert.True(droid.Until(() => droid.Top is ColectarePage));
-            Assert.False(picker.IsEnabled);
+            Assert.False(picker.IsEnabled || TitleButton(droid, Fonts.Camion).IsEnabled);
             Assert.Equal(DateTime.Today.AddHours(7.5), Droid.Data.GetColectare(linie.FKeyColectare).DataColectare);
             Assert.Equal(next + 1, Droid.Data.NextNumarFormular);
             var saved = Droid.Data.GetLiniiColectare(linie.FKeyColectare).Single(l => l.FKeyArticol == linie.FKeyArticol);
@@ -112,8 +112,8 @@ namespace LorleLin.Tests.Collections
         public async Task CollectionNotDoneIsSavedEmptyThenDeletedWhileAnOldSyncedOneCannotBe()
         {
             await using var droid = Droid.StartConfigured();
-            var vm = NewColectare(droid, 1002);
-            vm.NoWasteColletionCommand.Execute(null);
+            NewColectare(droid, 1002);
+            TitleButton(droid, Fonts.Camion).SendClicked();
             droid.Dialog("MessageDialog");
             droid.Tap("Da");
             var page = Shown<Colectari>(droid);
@@ -174,7 +174,7 @@ namespace LorleLin.Tests.Collections
             var lines = droid.All<CollectionView>().Single();
             var view = ((DataTemplateSelector)lines.ItemTemplate).SelectTemplate(vm.Items.Single(), lines).CreateContent();
             Assert.IsType<LiniColectareAmbalajeSwipeableCollectionItemView>(view);
-            Shown<ColectarePage>(droid).SendBackButtonPressed();
+            TitleButton(droid, Fonts.Back).SendClicked();
             Shown<Colectari>(droid);
         }
 
@@ -267,6 +267,11 @@ namespace LorleLin.Tests.Collections
             Assert.True(droid.Until(() => droid.Top is T), $"{typeof(T).Name} not shown; on top: {droid.Top?.GetType().Name}");
             return (T)droid.Top;
         }
+
+        /// <summary>
+        /// The button with that glyph in the navigation bar of the collection screen.
+        /// </summary>
+        internal static Button TitleButton(Droid droid, string glyph) => Droid.Elements(NavigationPage.GetTitleView(Shown<ColectarePage>(droid))).OfType<Button>().Single(b => b.Text == glyph);
 
         internal static IconButton Icon(Element root, string glyph) => Droid.Elements(root).OfType<IconButton>().First(b => b.IconText == glyph);
 
