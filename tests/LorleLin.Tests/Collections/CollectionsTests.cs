@@ -161,6 +161,10 @@ namespace LorleLin.Tests.Collections
 
             Assert.False(droid.All<DateTimePicker>().Single().IsEnabled);
             Assert.Contains("Sofer: Popescu Ion, Auto: CJ-10-ECO", droid.Texts);
+            Assert.Contains("1 înregistrări", droid.Texts);
+            var lines = droid.All<CollectionView>().Single();
+            var template = (DataTemplateSelector)lines.ItemTemplate;
+            Assert.IsType<LiniColectareSwipeableCollectionItemView>(template.SelectTemplate(vm.Items.Single(), lines).CreateContent());
             vm.ModifyCommand.Execute(vm.Items.Single());
             droid.Dialog("MessageDialog");
             droid.Tap("Da");
@@ -171,9 +175,7 @@ namespace LorleLin.Tests.Collections
 
             Shown<ColectarePage>(droid);
             droid.Tap("Ambalaje");
-            var lines = droid.All<CollectionView>().Single();
-            var view = ((DataTemplateSelector)lines.ItemTemplate).SelectTemplate(vm.Items.Single(), lines).CreateContent();
-            Assert.IsType<LiniColectareAmbalajeSwipeableCollectionItemView>(view);
+            Assert.IsType<LiniColectareAmbalajeSwipeableCollectionItemView>(template.SelectTemplate(vm.Items.Single(), lines).CreateContent());
             TitleButton(droid, Fonts.Back).SendClicked();
             Shown<Colectari>(droid);
         }
