@@ -64,7 +64,7 @@ namespace LorleLin.Tests.Collections
             Assert.Equal(next + 1, Droid.Data.NextNumarFormular);
             var saved = Droid.Data.GetLiniiColectare(linie.FKeyColectare).Single(l => l.FKeyArticol == linie.FKeyArticol);
             Assert.Equal((12.5m, next, 44.4268m), (saved.Cantitate, saved.NumarFormular, saved.Latitude));
-            Assert.True(droid.Until(() => OnServer(droid, linie.FKeyColectare), 20));
+            Assert.True(droid.Until(() => droid.Server.Data["Colectari"].AsArray().Any(c => (Guid)c["RecordGuid"] == linie.FKeyColectare && c["Items"].ToJsonString().Contains("12.5")), 20));
         }
 
         [Fact]
