@@ -59,12 +59,14 @@ namespace LorleLin.Tests
 
         /// <summary>
         /// Starts the app and waits for the start to end, with the route's month, route and vehicle
-        /// chosen in the settings dialog and the data downloaded.
+        /// chosen in the settings dialog and the data downloaded; beforeDownload may change the
+        /// server's data first.
         /// </summary>
-        public static Droid StartConfigured()
+        public static Droid StartConfigured(Action<Droid> beforeDownload = null)
         {
             var droid = Start();
             droid.Dialog("DownloadDataDialog");
+            beforeDownload?.Invoke(droid);
             droid.Choose(Data.GetLunaCurenta, "Traseu Centru", "CJ-10-ECO");
             droid.Tap("Da");
             droid.Until(() => droid.Top is MainPage && Data.DataUltimaActualizare.HasValue, 30);
@@ -127,7 +129,7 @@ namespace LorleLin.Tests
         public void Tap(string text)
         {
             Button button = null;
-            Assert.True(Until(() => (button = All<Button>().FirstOrDefault(b => b.Text == text && b.IsEnabled)) != null), $"no button \"{text}\" on {Top?.StyleId ?? Top?.GetType().Name}: {string.Join(", ", All<Button>().Select(b => b.Text))}");
+            Assert.True(Until(() => (button = All<Button>().FirstOrDefault(b => b.Text == text && b.IsEnabled && b.IsVisible)) != null), $"no button \"{text}\" on {Top?.StyleId ?? Top?.GetType().Name}: {string.Join(", ", All<Button>().Select(b => b.Text))}");
             button.SendClicked();
         }
 

@@ -33,7 +33,11 @@ namespace LorleLin.Tests.Invoices
             return card;
         }
 
-        internal static View Factura(Droid droid, int id) => Card(droid, x => ((FacturaIesireHeader)x).ID == id);
+        internal static View Factura(Droid droid, int id)
+        {
+            droid.Dialog("FacturiPage");
+            return Card(droid, x => ((FacturaIesireHeader)x).ID == id);
+        }
 
         internal static void Click(Element view, string icon) => Droid.Elements(view).OfType<IconButton>().First(b => b.IconText == icon).SendClicked();
 
