@@ -86,6 +86,9 @@ namespace LorleLin.Tests.Invoices
             var labels = Droid.Elements(Factura(droid, 9001)).OfType<Label>().Where(l => l.Text.Length > 1).ToList();
             Assert.Equal(new[] { "Factura: ECO 1501 din 2024-02-01", "Total: 261,80", "Rest de plata: 261,80" }, labels.Select(l => l.Text));
             Assert.Equal(Color.Red, labels[2].TextColor);
+            Droid.Data.InsertIncasare(Droid.Data.GetFactura(9002));
+            droid.All<RefreshView>().Single().IsRefreshing = true;
+            Assert.Contains("Rest de plata: 0,00", Droid.Elements(Factura(droid, 9002)).OfType<Label>().Select(l => l.Text));
             SwipeAndAnswer(droid, 9001, Fonts.Printer, "Doriți să imprimați factura?");
             Assert.True(droid.Until(() => Copies(droid, "FACTURA ECO 1501") == 1));
         }
@@ -98,6 +101,7 @@ namespace LorleLin.Tests.Invoices
 
             SwipeAndAnswer(droid, 9001, Fonts.PaymentCash, "Doriți să încasați factura?");
             Assert.True(droid.Until(() => Copies(droid, "CHITANTA CJC 101") == 1));
+            Assert.Contains("Suma de 261,8        lei", Printed(droid));
             droid.Dialog("FacturiPage");
             Assert.Contains("Rest de plata: 0,00", Droid.Elements(Factura(droid, 9001)).OfType<Label>().Select(l => l.Text));
             Assert.Equal(102, Droid.Data.UrmatorulNumarChitante);
