@@ -69,7 +69,8 @@ namespace LorleLin.Tests
             beforeDownload?.Invoke(droid);
             droid.Choose(Data.GetLunaCurenta, "Traseu Centru", "CJ-10-ECO");
             droid.Tap("Da");
-            droid.Until(() => droid.Top is MainPage && Data.DataUltimaActualizare.HasValue, 30);
+            // The contract list fills only after the download's run on MainPage has ended.
+            droid.Until(() => droid.Top is MainPage && droid.All<CollectionView>().Any(c => c.ItemsSource?.Cast<object>().Any() == true), 30);
             return droid;
         }
 
