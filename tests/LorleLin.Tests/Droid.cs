@@ -59,16 +59,18 @@ namespace LorleLin.Tests
 
         /// <summary>
         /// Starts the app and waits for the start to end, with the route's month, route and vehicle
-        /// chosen in the settings dialog and the data downloaded.
+        /// chosen in the settings dialog and the data downloaded; beforeDownload may change the
+        /// server's data first.
         /// </summary>
-        public static Droid StartConfigured(Action<JObject> device = null)
+        public static Droid StartConfigured(Action<Droid> beforeDownload = null, Action<JObject> device = null)
         {
             var droid = Start(device: device);
             droid.Dialog("DownloadDataDialog");
+            beforeDownload?.Invoke(droid);
             droid.Choose(Data.GetLunaCurenta, "Traseu Centru", "CJ-10-ECO");
             droid.Tap("Da");
-            // The subtitle shows the vehicle once the main page has ended the run that downloaded.
-            droid.Until(() => droid.Top is MainPage && Data.DataUltimaActualizare.HasValue && droid.Texts.Any(t => t.Contains("CJ-10-ECO")), 30);
+            // The contract list fills only after the download's run on MainPage has ended.
+            droid.Until(() => droid.Top is MainPage && droid.All<CollectionView>().Any(c => c.ItemsSource?.Cast<object>().Any() == true), 30);
             return droid;
         }
 
@@ -128,7 +130,7 @@ namespace LorleLin.Tests
         public void Tap(string text)
         {
             Button button = null;
-            Assert.True(Until(() => (button = All<Button>().FirstOrDefault(b => b.Text == text && b.IsEnabled)) != null), $"no button \"{text}\" on {Top?.StyleId ?? Top?.GetType().Name}: {string.Join(", ", All<Button>().Select(b => b.Text))}");
+            Assert.True(Until(() => (button = All<Button>().FirstOrDefault(b => b.Text == text && b.IsEnabled && b.IsVisible)) != null), $"no button \"{text}\" on {Top?.StyleId ?? Top?.GetType().Name}: {string.Join(", ", All<Button>().Select(b => b.Text))}");
             button.SendClicked();
         }
 

@@ -47,7 +47,7 @@ namespace LorleLin.Tests.Setup
         [Fact]
         public async Task SetupAfterAWrongPasswordPrintsATestPageMailsTheDatabaseAndSavesThenReconnects()
         {
-            await using var droid = Droid.StartConfigured(json => ((JArray)json["PairedDevices"]).Add(JObject.FromObject(new { Name = "RP4", Address = "00:0A:3A:10:20:31" })));
+            await using var droid = Droid.StartConfigured(device: json => ((JArray)json["PairedDevices"]).Add(JObject.FromObject(new { Name = "RP4", Address = "00:0A:3A:10:20:31" })));
             var port = AppUI.HostPort;
 
             OpenSetup(droid, "1234");
