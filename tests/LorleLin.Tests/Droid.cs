@@ -86,6 +86,18 @@ namespace LorleLin.Tests
                 picker.Value = picker.ItemsSource.Cast<object>().First(x => x.ToString().StartsWith(text));
         }
 
+        /// <summary>
+        /// What the app opened outside itself (settings screens, dialer, maps, e-mail, installer).
+        /// </summary>
+        public string ActivityLog
+        {
+            get
+            {
+                var path = System.IO.Path.Combine(Folder, "activity.log");
+                return System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : "";
+            }
+        }
+
         public bool Until(Func<bool> condition, int seconds = 15) => Dispatcher.Pump(condition, TimeSpan.FromSeconds(seconds));
 
         /// <summary>

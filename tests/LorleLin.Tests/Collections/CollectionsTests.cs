@@ -38,8 +38,8 @@ namespace LorleLin.Tests.Collections
             var puncte = (PuncteDeLucruDialog)droid.Dialog("PuncteDeLucruDialog");
             puncte.SelectedItem = puncte.ItemsSource.Cast<PunctDeLucru>().Single(p => p.Denumire == "Depozit");
 
-            Assert.True(droid.Until(() => Log(droid).Contains("daddr=Str. Horea 14")));
-            Assert.Contains("dial 0740111222", Log(droid));
+            Assert.True(droid.Until(() => droid.ActivityLog.Contains("daddr=Str. Horea 14")));
+            Assert.Contains("dial 0740111222", droid.ActivityLog);
         }
 
         [Fact]
@@ -86,7 +86,7 @@ namespace LorleLin.Tests.Collections
             droid.Dialog("MessageDialog");
             Assert.Contains("Pentru a folosi aplicația activați locația dispozitivului", droid.Texts);
             droid.Tap("Renunță");
-            Assert.True(droid.Until(() => Log(droid).Contains("LOCATION_SOURCE_SETTINGS")));
+            Assert.True(droid.Until(() => droid.ActivityLog.Contains("LOCATION_SOURCE_SETTINGS")));
         }
 
         [Fact]
@@ -97,7 +97,7 @@ namespace LorleLin.Tests.Collections
             Assert.Contains("2 înregistrări", droid.Texts);
             Assert.Contains("Observații client", droid.Texts);
 
-            Sql(droid, "DELETE FROM Colectari WHERE ServerId = 1");
+            Sql(droid, "DELETE FROM Colectari WHERE ServerId = $id", 1);
             droid.All<RefreshView>().Single().Command.Execute(null);
             Assert.Contains("1 înregistrări", droid.Texts);
             var loadMore = (Button)Droid.Elements(page).OfType<CollectionView>().Single().Footer;
@@ -143,7 +143,7 @@ namespace LorleLin.Tests.Collections
         public async Task AddingACollectionWithoutWorkPointsSaysSo()
         {
             await using var droid = Droid.StartConfigured();
-            Sql(droid, "DELETE FROM PuncteDeLucru WHERE ContractId = 1002");
+            Sql(droid, "DELETE FROM PuncteDeLucru WHERE ContractId = $id", 1002);
             var page = OpenColectari(droid, 1002);
             Icon(page, Fonts.CirclePlus).SendClicked();
             droid.Dialog("MessageDialog");
@@ -252,12 +252,13 @@ namespace LorleLin.Tests.Collections
         /// <summary>
         /// Runs SQL on the phone's local database, as a crew's older data would leave it.
         /// </summary>
-        internal static void Sql(Droid droid, string sql)
+        internal static void Sql(Droid droid, string sql, int id)
         {
             using var connection = new SqliteConnection($"Data Source={Path.Combine(droid.Folder, "files", "Database.db")};Pooling=False");
             connection.Open();
             using var command = connection.CreateCommand();
             command.CommandText = sql;
+            command.Parameters.AddWithValue("$id", id);
             command.ExecuteNonQuery();
         }
 

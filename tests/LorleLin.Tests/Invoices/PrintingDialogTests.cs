@@ -72,7 +72,7 @@ namespace LorleLin.Tests.Invoices
 
             droid.Dialog("FacturiPage");
             Assert.Equal(1, Copies(droid, "FACTURA ECO 1501"));
-            var log = File.ReadAllText(Path.Combine(droid.Folder, "activity.log"));
+            var log = droid.ActivityLog;
             Assert.Contains("BLUETOOTH_SETTINGS", log);
             Assert.Contains("settings application", log);
         }

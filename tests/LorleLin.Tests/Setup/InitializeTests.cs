@@ -20,12 +20,6 @@ namespace LorleLin.Tests.Setup
     /// </summary>
     public class InitializeTests
     {
-        public static string ActivityLog(Droid droid)
-        {
-            var path = Path.Combine(droid.Folder, "activity.log");
-            return File.Exists(path) ? File.ReadAllText(path) : "";
-        }
-
         [Fact]
         public async Task InitializationStoresTheDriverPermissionsAndServerClock()
         {
@@ -50,7 +44,7 @@ namespace LorleLin.Tests.Setup
             droid.Tap("Actualizare");
 
             var package = Path.Combine(droid.Folder, "files", "app.apk");
-            Assert.True(droid.Until(() => ActivityLog(droid).Contains("install " + package)));
+            Assert.True(droid.Until(() => droid.ActivityLog.Contains("install " + package)));
             Assert.Equal("app 1.0.0", File.ReadAllText(package));
             Assert.True(File.Exists(Path.Combine(droid.Folder, "files", "ByteThis.LorleLin.Db.BK")));
         }
@@ -68,7 +62,7 @@ namespace LorleLin.Tests.Setup
             droid.Tap("Renunță");
             droid.Dialog("InitializeDialog");
             Assert.True(droid.Until(() => droid.All<Button>().Select(b => b.Text).SequenceEqual(new[] { "Configurări", "Reîncearcă" })));
-            Assert.Contains(settings, ActivityLog(droid));
+            Assert.Contains(settings, droid.ActivityLog);
             Assert.Empty(droid.Server.Data["Dispozitive"].AsArray());
 
             // The crew mends it in the settings screen and retries.

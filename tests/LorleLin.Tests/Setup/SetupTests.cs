@@ -71,7 +71,7 @@ namespace LorleLin.Tests.Setup
             droid.Tap("Bine");
             Assert.Contains("Hello World", File.ReadAllText(Path.Combine(droid.Folder, "bluetooth", "RP4.prn")));
             droid.Tap("Recuperează bază de date");
-            Assert.True(droid.Until(() => InitializeTests.ActivityLog(droid).Contains($"email Backup database LorleLin [{DataSource.DbFilePath}]")));
+            Assert.True(droid.Until(() => droid.ActivityLog.Contains($"email Backup database LorleLin [{DataSource.DbFilePath}]")));
             // No server listens on the port typed.
             droid.All<Entry>().Last().Text = "1";
             droid.Tap("Salvează");
@@ -94,7 +94,7 @@ namespace LorleLin.Tests.Setup
             Assert.Contains("Pentru a folosi aplicația permiteți accesul la bluetooth", droid.Texts);
             droid.Tap("Configurări");
 
-            Assert.True(droid.Until(() => InitializeTests.ActivityLog(droid).Contains("settings application")));
+            Assert.True(droid.Until(() => droid.ActivityLog.Contains("settings application")));
         }
 
         [Fact]
@@ -105,7 +105,7 @@ namespace LorleLin.Tests.Setup
             var page = droid.Top;
             Assert.Contains("Data și ora sistemului nu sunt corecte", droid.Texts);
             droid.Tap("Corectează data și ora");
-            Assert.Contains("Intent android.settings.DATE_SETTINGS", InitializeTests.ActivityLog(droid));
+            Assert.Contains("Intent android.settings.DATE_SETTINGS", droid.ActivityLog);
             droid.Tap("Reîncearcă");
             droid.Dialog("MessageDialog");
             droid.Tap("Bine");
