@@ -9,6 +9,11 @@ namespace Evmemex.Mobile.Droid.DependencyServices
 {
     public class CellGridViewRenderer : ViewRenderer<SwipeGestureGrid, Android.Views.View>
     {
+        public CellGridViewRenderer(Context context) : base(context)
+        {
+            ElementPropertyChanged += CellGridViewRenderer_ElementPropertyChanged;
+        }
+
         private void CellGridViewRenderer_ElementPropertyChanged(System.Object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
 

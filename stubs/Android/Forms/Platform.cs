@@ -115,6 +115,8 @@ namespace Xamarin.Forms.Platform.Android
 
     public abstract class VisualElementRenderer<TElement> : ViewGroup where TElement : VisualElement
     {
+        public event EventHandler<PropertyChangedEventArgs> ElementPropertyChanged;
+
         public TElement Element { get; protected set; }
     }
 
