@@ -87,6 +87,36 @@ namespace LorleLin.Tests
         }
 
         /// <summary>
+        /// The card of the first item of the list on top that matches, built and bound from the
+        /// list's own template as the list builds it on screen.
+        /// </summary>
+        public View Card(Func<object, bool> match)
+        {
+            CollectionView list = null;
+            Assert.True(Until(() => (list = All<CollectionView>().FirstOrDefault())?.ItemsSource?.Cast<object>().Any(match) == true), $"no such item in the list of {Top?.GetType().Name}");
+            var card = (View)list.ItemTemplate.CreateContent();
+            card.BindingContext = list.ItemsSource.Cast<object>().First(match);
+            return card;
+        }
+
+        /// <summary>
+        /// Taps the icon button with that glyph under root.
+        /// </summary>
+        public static void Click(Element root, string glyph) => Elements(root).OfType<IconButton>().First(b => b.IconText == glyph).SendClicked();
+
+        /// <summary>
+        /// What the paired printer "D-O PRINTER" has received.
+        /// </summary>
+        public string Printed
+        {
+            get
+            {
+                var path = System.IO.Path.Combine(Folder, "bluetooth", "D-O PRINTER.prn");
+                return System.IO.File.Exists(path) ? System.IO.File.ReadAllText(path) : "";
+            }
+        }
+
+        /// <summary>
         /// What the app opened outside itself (settings screens, dialer, maps, e-mail, installer).
         /// </summary>
         public string ActivityLog

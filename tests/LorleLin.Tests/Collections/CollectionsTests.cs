@@ -28,7 +28,7 @@ namespace LorleLin.Tests.Collections
         public async Task ContractInfoShowsTheContactsDialsOneAndNavigatesToTheChosenWorkPoint()
         {
             await using var droid = Droid.StartConfigured();
-            Icon(Card(droid, 1001), "\uF401").SendClicked();
+            Droid.Click(Card(droid, 1001), "\uF401");
             Shown<InfoContractDialog>(droid);
             Assert.Contains("Brutaria Dorna SRL", droid.Texts);
 
@@ -121,9 +121,9 @@ namespace LorleLin.Tests.Collections
             var guid = Droid.Data.ColectariHeaders(1002).Single().RecordGuid;
             Assert.True(droid.Until(() => OnServer(droid, guid), 20));
 
-            var card = Card(page, x => true);
+            dynamic card = droid.Card(x => true);
             card.Swipe(100);
-            Icon(card, Fonts.CircleDelete).SendClicked();
+            Droid.Click(card, Fonts.CircleDelete);
             droid.Dialog("MessageDialog");
             droid.Tap("Da");
             Assert.True(droid.Until(() => droid.Texts.Contains("0 înregistrări")));
@@ -132,9 +132,9 @@ namespace LorleLin.Tests.Collections
 
             Application.Current.MainPage.SendBackButtonPressed();
             page = OpenColectari(droid, 1001);
-            card = Card(page, x => true);
+            card = droid.Card(x => true);
             card.Swipe(100);
-            Icon(card, Fonts.CircleDelete).SendClicked();
+            Droid.Click(card, Fonts.CircleDelete);
             droid.Dialog("MessageDialog");
             Assert.Contains("Ștergerea nu este posibilă!\nContactați departamentul administrativ", droid.Texts);
         }
@@ -145,7 +145,7 @@ namespace LorleLin.Tests.Collections
             await using var droid = Droid.StartConfigured();
             Sql(droid, "DELETE FROM PuncteDeLucru WHERE ContractId = $id", 1002);
             var page = OpenColectari(droid, 1002);
-            Icon(page, Fonts.CirclePlus).SendClicked();
+            Droid.Click(page, Fonts.CirclePlus);
             droid.Dialog("MessageDialog");
             Assert.Contains("Punct de lucru inexistent", droid.Texts);
         }
@@ -155,7 +155,7 @@ namespace LorleLin.Tests.Collections
         {
             await using var droid = Droid.StartConfigured();
             var page = OpenColectari(droid, 1001);
-            var card = Card(page, x => ((ColectareHeader)x).ServerId == 1);
+            dynamic card = droid.Card(x => ((ColectareHeader)x).ServerId == 1);
             card.SwipeView.GestureRecognizers[0].SendTapped(card.SwipeView);
             var vm = (ColectareViewModel)Shown<ColectarePage>(droid).BindingContext;
 
@@ -215,9 +215,10 @@ namespace LorleLin.Tests.Collections
             droid.Tap("Salvează");
             Shown<ColectarePage>(droid).SendBackButtonPressed();
 
-            var card = Card(Shown<Colectari>(droid), x => true);
+            Shown<Colectari>(droid);
+            dynamic card = droid.Card(x => true);
             card.Swipe(-100);
-            Icon(card, Fonts.Printer).SendClicked();
+            Droid.Click(card, Fonts.Printer);
             droid.Tap("Da");
             var text = "";
             Assert.True(Printed(droid, printed => (text = printed).Contains($"Nr. FTC {next}")));
@@ -233,20 +234,7 @@ namespace LorleLin.Tests.Collections
         {
             Assert.True(droid.Until(() => droid.Top is MainPage && !droid.All<RefreshView>().Single().IsRefreshing));
             droid.All<CheckBox>().Single().IsChecked = true;
-            return Card(droid.Top, x => ((ContractHeader)x).ContractId == contractId);
-        }
-
-        /// <summary>
-        /// The card of the first item of the page's list that matches, built from the list's own
-        /// template.
-        /// </summary>
-        internal static dynamic Card(Page page, Func<object, bool> match)
-        {
-            var list = Droid.Elements(page).OfType<CollectionView>().First();
-            Assert.True(Android.StandIn.Dispatcher.Pump(() => list.ItemsSource?.Cast<object>().Any(match) == true, TimeSpan.FromSeconds(15)));
-            var view = (View)list.ItemTemplate.CreateContent();
-            view.BindingContext = list.ItemsSource.Cast<object>().First(match);
-            return view;
+            return droid.Card(x => ((ContractHeader)x).ContractId == contractId);
         }
 
         /// <summary>
@@ -276,8 +264,6 @@ namespace LorleLin.Tests.Collections
         /// </summary>
         internal static Button TitleButton(Droid droid, string glyph) => Droid.Elements(NavigationPage.GetTitleView(Shown<ColectarePage>(droid))).OfType<Button>().Single(b => b.Text == glyph);
 
-        internal static IconButton Icon(Element root, string glyph) => Droid.Elements(root).OfType<IconButton>().First(b => b.IconText == glyph);
-
         /// <summary>
         /// Waits for the printing to end with the printer file as expected, answering "Continuă"
         /// between the copies as the crew does when printing one copy at a time.
@@ -285,20 +271,17 @@ namespace LorleLin.Tests.Collections
         internal static bool Printed(Droid droid, Func<string, bool> expected) => droid.Until(() =>
         {
             droid.All<Button>().FirstOrDefault(b => b.Text == "Continuă")?.SendClicked();
-            var file = Path.Combine(droid.Folder, "bluetooth", "D-O PRINTER.prn");
-            return droid.Top is not PrintingDialog and not MessageDialog && File.Exists(file) && expected(File.ReadAllText(file));
+            return droid.Top is not PrintingDialog and not MessageDialog && droid.Printed != "" && expected(droid.Printed);
         });
 
         internal static bool OnServer(Droid droid, Guid recordGuid) => droid.Server.Data["Colectari"].AsArray().Any(c => (Guid)c["RecordGuid"] == recordGuid);
-
-        internal static string Log(Droid droid) => File.ReadAllText(Path.Combine(droid.Folder, "activity.log"));
 
         /// <summary>
         /// Opens the contract's collections from its card, as the truck button does.
         /// </summary>
         internal static Colectari OpenColectari(Droid droid, int contractId)
         {
-            Icon(Card(droid, contractId), Fonts.Camion).SendClicked();
+            Droid.Click(Card(droid, contractId), Fonts.Camion);
             return (Colectari)droid.Dialog("Colectari");
         }
 
@@ -308,7 +291,7 @@ namespace LorleLin.Tests.Collections
         internal static ColectareViewModel NewColectare(Droid droid, int contractId)
         {
             var page = OpenColectari(droid, contractId);
-            Icon(page, Fonts.CirclePlus).SendClicked();
+            Droid.Click(page, Fonts.CirclePlus);
             if (droid.Until(() => droid.Top is PuncteDeLucruDialog or ColectarePage) && droid.Top is PuncteDeLucruDialog)
             {
                 var puncte = (PuncteDeLucruDialog)droid.Top;

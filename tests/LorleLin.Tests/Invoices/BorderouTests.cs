@@ -28,21 +28,21 @@ namespace LorleLin.Tests.Invoices
             droid.Server.Data["Incasari"].AsArray().Add(Chitanta(101, DateTime.Now));
             droid.Server.Data["Incasari"].AsArray().Add(Chitanta(90, DateTime.Now.AddDays(-3)));
 
-            Click(droid.Top, Fonts.Parameters);
+            Droid.Click(droid.Top, Fonts.Parameters);
             droid.Dialog("DownloadDataDialog");
             droid.All<IconLabelButton>().Single(b => b.LabelText == "Borderou").SendClicked();
             droid.Dialog("BorderouPage");
             Shown(droid, "1 înregistrări");
             droid.All<DatePicker>().First().Date = DateTime.Today.AddDays(-3);
-            Click(droid.Top, Fonts.Search);
+            Droid.Click(droid.Top, Fonts.Search);
             Shown(droid, "2 înregistrări");
-            Click(droid.Top, Fonts.Printer);
+            Droid.Click(droid.Top, Fonts.Printer);
             Shown(droid, "Doriți să imprimați Borderoul?");
             droid.Tap("Da");
 
             Assert.True(droid.Until(() => Copies(droid, "BORDEROU INCASARI") == 1));
-            Assert.Contains("Total incasat: 200", Printed(droid));
-            Assert.Contains("CJC 90", Printed(droid));
+            Assert.Contains("Total incasat: 200", droid.Printed);
+            Assert.Contains("CJC 90", droid.Printed);
         }
     }
 }

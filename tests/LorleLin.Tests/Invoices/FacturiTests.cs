@@ -20,34 +20,13 @@ namespace LorleLin.Tests.Invoices
     {
         #region Helpers
 
-        /// <summary>
-        /// The card of the list on top for the item chosen, built and bound as the list builds it
-        /// on screen.
-        /// </summary>
-        internal static View Card(Droid droid, Func<object, bool> which)
-        {
-            var list = droid.All<CollectionView>().Single();
-            Assert.True(droid.Until(() => list.ItemsSource?.Cast<object>().Any(which) == true));
-            var card = (View)list.ItemTemplate.CreateContent();
-            card.BindingContext = list.ItemsSource.Cast<object>().First(which);
-            return card;
-        }
-
         internal static View Factura(Droid droid, int id)
         {
             droid.Dialog("FacturiPage");
-            return Card(droid, x => ((FacturaIesireHeader)x).ID == id);
+            return droid.Card(x => ((FacturaIesireHeader)x).ID == id);
         }
 
-        internal static void Click(Element view, string icon) => Droid.Elements(view).OfType<IconButton>().First(b => b.IconText == icon).SendClicked();
-
-        internal static string Printed(Droid droid)
-        {
-            var file = Path.Combine(droid.Folder, "bluetooth", "D-O PRINTER.prn");
-            return File.Exists(file) ? File.ReadAllText(file) : "";
-        }
-
-        internal static int Copies(Droid droid, string text) => Printed(droid).Split(text).Length - 1;
+        internal static int Copies(Droid droid, string text) => droid.Printed.Split(text).Length - 1;
 
         internal static void Shown(Droid droid, string text) =>
             Assert.True(droid.Until(() => droid.Texts.Any(t => t.Contains(text))), $"\"{text}\" not shown: {string.Join(" | ", droid.Texts)}");
@@ -57,7 +36,7 @@ namespace LorleLin.Tests.Invoices
         /// </summary>
         internal static void OpenFacturi(Droid droid)
         {
-            Click(Card(droid, x => ((ContractHeader)x).FKeyAdresaClient == 501), Fonts.Bill);
+            Droid.Click(droid.Card(x => ((ContractHeader)x).FKeyAdresaClient == 501), Fonts.Bill);
             droid.Dialog("FacturiPage");
         }
 
@@ -69,7 +48,7 @@ namespace LorleLin.Tests.Invoices
         {
             var card = Factura(droid, factura);
             ((BaseSwipeableCollectionItemView<FacturaIesireHeader>)card).Swipe(icon == Fonts.Printer ? -1 : 1);
-            Click(card, icon);
+            Droid.Click(card, icon);
             Shown(droid, question);
             droid.Tap(answer);
         }
@@ -101,7 +80,7 @@ namespace LorleLin.Tests.Invoices
 
             SwipeAndAnswer(droid, 9001, Fonts.PaymentCash, "Doriți să încasați factura?");
             Assert.True(droid.Until(() => Copies(droid, "CHITANTA CJC 101") == 1));
-            Assert.Contains("Suma de 261,8        lei", Printed(droid));
+            Assert.Contains("Suma de 261,8        lei", droid.Printed);
             droid.Dialog("FacturiPage");
             Assert.Contains("Rest de plata: 0,00", Droid.Elements(Factura(droid, 9001)).OfType<Label>().Select(l => l.Text));
             Assert.Equal(102, Droid.Data.UrmatorulNumarChitante);
@@ -132,7 +111,7 @@ namespace LorleLin.Tests.Invoices
 
             droid.Dialog("FacturiPage");
             Assert.Null(Droid.Data.GetIncasare(9001, 501));
-            Assert.Equal("", Printed(droid));
+            Assert.Equal("", droid.Printed);
         }
     }
 }

@@ -127,8 +127,7 @@ namespace LorleLin.Tests.Operations
             droid.All<RefreshView>().Single().Command.Execute(null);
             Assert.True(droid.Until(() => list.ItemsSource != null && list.ItemsSource != shown));
 
-            var card = (View)list.ItemTemplate.CreateContent();
-            card.BindingContext = list.ItemsSource.Cast<ContractHeader>().Single();
+            var card = droid.Card(x => true);
             var back = Droid.Elements(card).OfType<Grid>().Single(g => g.BackgroundColor == Color.FromHex("27AE60"));
             Droid.Elements(card).OfType<View>().SelectMany(v => v.GestureRecognizers).OfType<TapGestureRecognizer>().First().SendTapped(card);
             Assert.True(droid.Until(() => back.IsVisible));
