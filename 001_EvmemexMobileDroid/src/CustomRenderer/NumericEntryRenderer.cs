@@ -19,7 +19,7 @@ namespace Evmemex.Mobile.Droid.CustomRenderer
         {
             // The English locale keeps the accepted characters the same whatever the device locale
             // is. The sign flag from the input type decides whether a minus is accepted.
-            return DigitsKeyListener.GetInstance(Java.Util.Locale.English, inputTypes.HasFlag(InputTypes.NumberFlagSigned), inputTypes.HasFlag(InputTypes.NumberFlagSigned));
+            return DigitsKeyListener.GetInstance(Java.Util.Locale.English, inputTypes.HasFlag(InputTypes.NumberFlagSigned), inputTypes.HasFlag(InputTypes.NumberFlagDecimal));
         }
     }
 }
