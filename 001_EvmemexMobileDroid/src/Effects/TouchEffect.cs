@@ -52,6 +52,7 @@ namespace Evmemex.Mobile.Droid.Effects
             switch (args.Event.ActionMasked)
             {
                 case MotionEventActions.Down:
+                case MotionEventActions.PointerDown:
                     // In single-touch mode only the first finger down is tracked; later fingers
                     // are ignored until it lifts.
                     if (!touchEffect.Multitouch) //skip extra check if single touch
@@ -63,11 +64,14 @@ namespace Evmemex.Mobile.Droid.Effects
                     FireEvent(pointerId, ByteThis.XamarinFramework.UI.Effects.TouchActionType.Pressed, location);
                     break;
                 case MotionEventActions.Move:
-                    // A move event carries every active pointer, so when the fast path does not
-                    // apply, each pointer is reported.
-                    if (!touchEffect.Multitouch && touchId == pointerId)
+                    // A move event carries every active pointer: in single-touch mode only the
+                    // tracked one is reported, otherwise each pointer is.
+                    if (!touchEffect.Multitouch)
                     {
-                        FireEvent(pointerId, ByteThis.XamarinFramework.UI.Effects.TouchActionType.Moved, location);
+                        index = args.Event.FindPointerIndex(touchId);
+                        if (index >= 0)
+                            FireEvent(touchId, ByteThis.XamarinFramework.UI.Effects.TouchActionType.Moved,
+                                new Point(twoIntArray[0] + args.Event.GetX(index), twoIntArray[1] + args.Event.GetY(index)));
                     }
                     else
                     {
@@ -82,6 +86,7 @@ namespace Evmemex.Mobile.Droid.Effects
 
                     break;
                 case MotionEventActions.Up:
+                case MotionEventActions.PointerUp:
                     // Only the tracked finger may end a single-touch gesture; resetting touchId
                     // frees the slot for the next press.
                     if (!touchEffect.Multitouch && touchId != pointerId)

@@ -44,7 +44,9 @@ namespace Android.Views
         Down = 0,
         Up = 1,
         Move = 2,
-        Cancel = 3
+        Cancel = 3,
+        PointerDown = 5,
+        PointerUp = 6
     }
 
     /// <summary>
@@ -70,6 +72,8 @@ namespace Android.Views
         public int PointerCount => 1;
 
         public int GetPointerId(int pointerIndex) => 0;
+
+        public int FindPointerIndex(int pointerId) => pointerId == 0 ? 0 : -1;
 
         public float GetX(int pointerIndex) => X;
 
