@@ -29,9 +29,9 @@ namespace LorleLin.App.Core.Models
         {
             var dt = DataMaximaOperare ?? DateTime.Now;
             var dataMin = DataInitializare;
-            // Compares full timestamps, so a day-of-month later than the initial date on the final
-            // step can still yield the initial month, while an earlier day drops it.
-            while (dt >= dataMin)
+            // Compares year and month only, so the day-of-month never decides whether the initial
+            // month is yielded.
+            while (dt.Year * 12 + dt.Month >= dataMin.Year * 12 + dataMin.Month)
             {
                 var l = $"{dt.Year}_{dt.Month.ToString("00")}";
 

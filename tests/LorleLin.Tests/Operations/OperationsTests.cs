@@ -30,10 +30,14 @@ namespace LorleLin.Tests.Operations
             Assert.Contains("Chitanțier serie: CJC", droid.Texts);
             Assert.Contains("Următorul număr formular: FTC 341", droid.Texts);
             droid.Tap("Bine");
+            // The company started late in its first month, which is still offered.
+            lock (droid.Server.Data)
+                droid.Server.Data["DateFirma"]["DataInitializare"] = "2024-01-31T23:59:59";
             Press(droid, "Modifică traseu, lună");
             Assert.True(droid.Until(() => droid.All<LabelPicker>().Count(p => p.Value != null) == 3));
             Assert.Equal(new[] { Droid.Data.GetLunaCurenta, "Traseu Centru", "CJ-10-ECO" }, droid.All<LabelPicker>().Select(p => p.Value.ToString()));
             var luna = droid.All<LabelPicker>().First().ItemsSource.Cast<string>().Last();
+            Assert.Equal("2024_01", luna);
             droid.Choose(luna, "Traseu Dej", "CJ-20-ECO");
             droid.Tap("Da");
 
