@@ -206,9 +206,9 @@ namespace LorleLin.App.UI.Dialogs
 		#region Methods
 		private bool CanExecutePrintCommand(object arg)
 		{
-			// Only articles and waste have a print layout from this button; other line types keep
-			// it disabled.
-			return TipArticol == TipArticol.Articol || TipArticol == TipArticol.Deseu;
+			// Only articles, waste and services have a print layout from this button; other line
+			// types keep it disabled.
+			return TipArticol == TipArticol.Articol || TipArticol == TipArticol.Deseu || TipArticol == TipArticol.Servicii;
 		}
 
 		private bool CanExecuteSaveCommand(object arg)

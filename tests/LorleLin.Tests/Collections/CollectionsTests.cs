@@ -181,7 +181,7 @@ namespace LorleLin.Tests.Collections
         }
 
         [Fact]
-        public async Task CollectionScreenPrintsALineFromItsDialogAndFromItsButtonAndThePackagingForm()
+        public async Task CollectionScreenPrintsALineFromItsDialogAndFromItsButtonThePackagingFormAndAService()
         {
             await using var droid = Droid.StartConfigured();
             var vm = NewColectare(droid, 1001);
@@ -203,6 +203,12 @@ namespace LorleLin.Tests.Collections
             droid.All<ByteThis.XamarinForms.ImageButton>().Single().Command.Execute(null);
             droid.Tap("Da");
             Assert.True(Printed(droid, text => text.Contains("AVIZ ARTICOLE SI SERVICII")));
+
+            droid.Tap("Deșeuri");
+            var serviciu = vm.Items.Single(l => l.Tip == TipArticol.Servicii);
+            Edit(droid, vm, serviciu).FindByName<Entry>("txtCantitate").Text = "2";
+            droid.Tap("Imprimă");
+            Assert.True(Printed(droid, text => text.Contains(serviciu.Denumire)));
         }
 
         [Fact]
