@@ -37,12 +37,14 @@ public partial class SetupDialog : BaseDialog
 
     private void Save_Clicked(object sender, EventArgs e)
     {
+        // The Numeric keyboard does not prevent a non-numeric or out-of-range port; in that case
+        // nothing is saved and the dialog stays open.
+        if (!int.TryParse(txtPort.Text?.Trim(), out var hostPort))
+            return;
+
         App.HostAddress = txtServer.Text.Trim();
 
-        // Convert.ToInt32 throws on a non-numeric or out-of-range port, and the Numeric keyboard
-        // does not prevent that; HostAddress is already saved by then, but nothing after this line
-        // runs.
-        App.HostPort    = Convert.ToInt32(txtPort.Text.Trim());
+        App.HostPort    = hostPort;
 
         // SelectedItem is null when no printer is chosen, so a null name is stored.
         PrintHelper.PrinterName     = (string)pkPrinter.SelectedItem;

@@ -72,6 +72,12 @@ namespace LorleLin.Tests.Setup
             Assert.Contains("Hello World", File.ReadAllText(Path.Combine(droid.Folder, "bluetooth", "RP4.prn")));
             droid.Tap("Recuperează bază de date");
             Assert.True(droid.Until(() => droid.ActivityLog.Contains($"email Backup database LorleLin [{DataSource.DbFilePath}]")));
+            // A port that is not a number saves nothing and the dialog stays open.
+            var setup = droid.Top;
+            droid.All<Entry>().Last().Text = "12a";
+            droid.Tap("Salvează");
+            Assert.Same(setup, droid.Top);
+            Assert.Equal(port, AppUI.HostPort);
             // No server listens on the port typed.
             droid.All<Entry>().Last().Text = "1";
             droid.Tap("Salvează");
