@@ -40,6 +40,7 @@ namespace LorleLin.App.UI.Pages
         CollectionView cvData;
         Label recordNumbers;
         DatePicker from, to;
+        DateTime loadedFrom, loadedTo;
         IconButton btnSearch;
         RefreshView refreshView;
         #endregion
@@ -70,9 +71,9 @@ namespace LorleLin.App.UI.Pages
 
             if (await QuestionDialog.Show(Navigation, "Imprimare", "Doriți să imprimați Borderoul?", false, "Da", "Nu", "Renunță") == DialogButtonType.Yes)
             {
-                // Prints the dates currently in the pickers, which may differ from the dates the
-                // list was loaded with if they were changed without searching again.
-                var printJob = new BorderouPrintJob(DataSource.Instance.DescSoferSelectionat, from.Date, to.Date, BorderouIncasareList);
+                // Prints the dates the list was loaded with, even if the pickers were changed
+                // without searching again.
+                var printJob = new BorderouPrintJob(DataSource.Instance.DescSoferSelectionat, loadedFrom, loadedTo, BorderouIncasareList);
 
                 var printDialog = new PrintingDialog(printJob, App.SmartPrinting);
                 await printDialog.Show(Navigation);
@@ -283,14 +284,16 @@ namespace LorleLin.App.UI.Pages
                 // RefreshData runs only after SetLayout has built cvData.
                 if (cvData == null) { return; }
 
-                // The old rows are cleared before the request, so stale data is not shown while it
-                // waits or after it fails.
+                // The old rows, list and count are cleared before the request, so stale data is not
+                // shown or printed while it waits or after it fails.
                 cvData.ItemsSource = null;
-                var response = await HttpRestApi.Borderou(from.Date, to.Date, DataSource.Instance.IdSoferSelectionat);
+                BorderouIncasareList = new List<BorderouIncasare>();
+                recordNumbers.Text = "0 înregistrări";
+                var dataFrom = from.Date;
+                var dataTo = to.Date;
+                var response = await HttpRestApi.Borderou(dataFrom, dataTo, DataSource.Instance.IdSoferSelectionat);
                 if (!response.Success)
                 {
-                    // When the server reports a failure, BorderouIncasareList keeps its earlier
-                    // contents, so printing can still use the old list even though none is shown.
                     await App.ExceptionHandler(new Exception(response.ErrorMessage));
                     refreshView.IsRefreshing = false;
                     return;
@@ -299,6 +302,8 @@ namespace LorleLin.App.UI.Pages
                 // The list is replaced, not merged, so printing and the count follow the latest
                 // successful search.
                 BorderouIncasareList = response.Incasari;
+                loadedFrom = dataFrom;
+                loadedTo = dataTo;
                 
                 cvData.ItemsSource = BorderouIncasareList;
                 recordNumbers.Text = $"{BorderouIncasareList.Count} înregistrări";
@@ -306,6 +311,7 @@ namespace LorleLin.App.UI.Pages
             }
             catch (Exception ex)
             {
+                refreshView.IsRefreshing = false;
                 await App.ExceptionHandler(ex);
             }
         }

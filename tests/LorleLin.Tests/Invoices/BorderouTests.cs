@@ -36,6 +36,8 @@ namespace LorleLin.Tests.Invoices
             droid.All<DatePicker>().First().Date = DateTime.Today.AddDays(-3);
             Droid.Click(droid.Top, Fonts.Search);
             Shown(droid, "2 înregistrări");
+            // Changed without searching again: the slip keeps the period of the list shown.
+            droid.All<DatePicker>().First().Date = DateTime.Today.AddDays(-10);
             Droid.Click(droid.Top, Fonts.Printer);
             Shown(droid, "Doriți să imprimați Borderoul?");
             droid.Tap("Da");
@@ -43,6 +45,7 @@ namespace LorleLin.Tests.Invoices
             Assert.True(droid.Until(() => Copies(droid, "BORDEROU INCASARI") == 1));
             Assert.Contains("Total incasat: 200", droid.Printed);
             Assert.Contains("CJC 90", droid.Printed);
+            Assert.Contains($"Perioada: {DateTime.Today.AddDays(-3):dd-MM-yyyy} - {DateTime.Today:dd-MM-yyyy}", droid.Printed);
         }
     }
 }
