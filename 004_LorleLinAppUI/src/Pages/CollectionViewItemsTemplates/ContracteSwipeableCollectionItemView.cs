@@ -342,6 +342,10 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
                 return;
             }
 
+            SwipeView.IsVisible = !context.InfoPanelOpened;
+            SwipeView.RotationX = 0;
+            CellLayoutEdit.IsVisible = context.InfoPanelOpened;
+            CellLayoutEdit.RotationX = 0;
             lbAdresa.Text = context.Adresa;
             // Sold is written with two decimals, for example 12.5 shows as "Sold:12.50 (Doc: 3)".
             // A positive balance is shown in red below.
