@@ -393,9 +393,9 @@ namespace LorleLin.App.Core.DataManager
             return DB.GetColectare(id);
         }
 
-        public List<PunctDeLucru> GetPuncteDeLucru(int fkAdresaContract)
+        public List<PunctDeLucru> GetPuncteDeLucru(int contractId)
         {
-            return DB.GetPuncteDeLucru(fkAdresaContract);
+            return DB.GetPuncteDeLucru(contractId);
         }
 
         /// <summary>
@@ -407,19 +407,19 @@ namespace LorleLin.App.Core.DataManager
         {
             if (CurrentNetworkStatus.Online)
             {
-                var request = await HttpRestApi.RouteDaySchedulings(DateFirma.ID, date, Instance.IdTraseuSelectionat);
-                if (request.Success)
+                var response = await HttpRestApi.RouteDaySchedulings(DateFirma.ID, date, Instance.IdTraseuSelectionat);
+                if (response.Success)
                 {
                     // The clear and the inserts are not in a transaction, so a failure part way
                     // leaves a partial schedule.
                     DB.ClearSchedulings();
-                    foreach (var item in request.Items)
+                    foreach (var item in response.Items)
                     {
                         DB.InsertSchedulings(item);
                     }
                 }
-                else if (request.ErrorCode != -10 && request.ErrorCode != -100)
-                    throw new RestApiException(request.ErrorCode, request.ErrorMessage);
+                else if (response.ErrorCode != -10 && response.ErrorCode != -100)
+                    throw new RestApiException(response.ErrorCode, response.ErrorMessage);
             }
             return DB.GetScheduling(date);
         }

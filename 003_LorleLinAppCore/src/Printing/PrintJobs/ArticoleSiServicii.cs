@@ -111,17 +111,17 @@ namespace LorleLin.App.Core.Printing.PrintJobs
                     {
                         _LinieSelectata = artSrv;
 
-                        foreach (var itm2 in GetLines(item) )
+                        foreach (var newLine in GetLines(item) )
                         {
-                            l.Add(itm2);    
+                            l.Add(newLine);    
                         }
                     }
                 }
                 else
                 {
-                    foreach (var itm2 in GetLines(item))
+                    foreach (var newLine in GetLines(item))
                     {
-                        l.Add(itm2);
+                        l.Add(newLine);
                     }
                 }
             }

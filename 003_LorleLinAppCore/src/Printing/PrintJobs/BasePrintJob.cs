@@ -49,9 +49,9 @@ namespace LorleLin.App.Core.Printing.PrintJobs
             var lines = PrintTemplate.Document.Split('\n');
             foreach (var item in lines)
             {
-                foreach (var itm2 in GetLines(item))
+                foreach (var newLine in GetLines(item))
                 {
-                    l.Add(itm2);
+                    l.Add(newLine);
                 }
             }
 

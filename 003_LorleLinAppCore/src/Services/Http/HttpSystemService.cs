@@ -52,27 +52,27 @@ namespace LorleLin.App.Core.Services.Http
 
         public Task<HttpResponseMessage<DateFirmaResponse>> DateFirma()
         {
-            var robotRequestHeader = new HTTPRequestHeader(DataSource.Instance.DatabaseConnectionIdentifier, DeviceId);
-            return Invoke<DateFirmaResponse>(HttpMethod.Get, $"System/DateFirma", robotRequestHeader);
+            var header = new HTTPRequestHeader(DataSource.Instance.DatabaseConnectionIdentifier, DeviceId);
+            return Invoke<DateFirmaResponse>(HttpMethod.Get, $"System/DateFirma", header);
         }
 
         public Task<HttpResponseMessage<RegisterDeviceResponse>> RegisterDevice(RegisterDeviceRequest request)
         {
-            var robotRequestHeader = new HTTPRequestHeader(DataSource.Instance.DatabaseConnectionIdentifier, DeviceId);
+            var header = new HTTPRequestHeader(DataSource.Instance.DatabaseConnectionIdentifier, DeviceId);
 
-            return Invoke<RegisterDeviceRequest, RegisterDeviceResponse>(HttpMethod.Post, $"System/RegisterDevice", request, robotRequestHeader);
+            return Invoke<RegisterDeviceRequest, RegisterDeviceResponse>(HttpMethod.Post, $"System/RegisterDevice", request, header);
         }
 
         public Task<HttpResponseMessage<BaseResponse>> Test()
         {
-            var robotRequestHeader = new HTTPRequestHeader(DeviceId);
-            return Invoke<BaseResponse>(HttpMethod.Get, $"System/Test", robotRequestHeader);
+            var header = new HTTPRequestHeader(DeviceId);
+            return Invoke<BaseResponse>(HttpMethod.Get, $"System/Test", header);
         }
 
         public Task<HttpResponseMessage< DatabaseConnectionsResponse>> GetConnection()
         {
-            var robotRequestHeader = new HTTPRequestHeader(DeviceId);
-            return Invoke<DatabaseConnectionsResponse>(HttpMethod.Get, $"System/GetDatabaseConnections", robotRequestHeader);
+            var header = new HTTPRequestHeader(DeviceId);
+            return Invoke<DatabaseConnectionsResponse>(HttpMethod.Get, $"System/GetDatabaseConnections", header);
         }
 
         #endregion
