@@ -902,7 +902,7 @@ namespace LorleLin.App.Core.DataManager
             if (ctSource != null && !ctSource.IsCancellationRequested)
                 return;
             ctSource = new CancellationTokenSource();
-            Task t = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 _diagnosticsService.Trace("Starting data sync...");
                 var ct = ctSource.Token;

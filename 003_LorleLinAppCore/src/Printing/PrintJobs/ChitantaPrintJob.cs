@@ -83,9 +83,8 @@ namespace LorleLin.App.Core.Printing.PrintJobs
                 case "ParamTTotal":
                     return decimal.Round(_Factura.Valoare, 2).ToString();
                 case "ParamSumaDe":
-                        // The amount collected is converted to decimal so it rounds to 2 places
-                        // the same way as the invoice totals.
-                        return decimal.Round(Convert.ToDecimal(_incasare.ValoareaIncasata), 2).ToString();
+                        // The amount collected rounds to 2 places the same way as the invoice totals.
+                        return decimal.Round(_incasare.ValoareaIncasata, 2).ToString();
                 case "ParamTotal":
                     return decimal.Round(_Factura.Total, 2).ToString();
                 // The single-letter placeholders C and S are always printed blank on this form.
