@@ -376,14 +376,14 @@ namespace LorleLin.Server
         /// Checks the database connection header and, when asked, that the device is registered
         /// (ErrorCode -10 otherwise), then does the work under the state's lock.
         /// </summary>
-        private IResult Guarded(HttpRequest request, bool registered, Func<JsonObject> work)
+        private IResult Guarded(HttpRequest request, bool mustBeRegistered, Func<JsonObject> work)
         {
             return Answer(() =>
             {
                 var connection = request.Headers["DatabaseConnectionIdentifier"].ToString();
                 if (!List("Connections").Any(c => (string)c["ConnectionIdentifier"] == connection))
                     return Error(-2, "Bază de date necunoscută");
-                if (registered && !List("Dispozitive").Any(d => (string)d["Identifier"] == request.Headers["DeviceId"].ToString()))
+                if (mustBeRegistered && !List("Dispozitive").Any(d => (string)d["Identifier"] == request.Headers["DeviceId"].ToString()))
                     return Error(-10, "Dispozitiv neînregistrat");
                 return work();
             });

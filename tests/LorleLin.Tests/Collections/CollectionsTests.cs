@@ -28,7 +28,7 @@ namespace LorleLin.Tests.Collections
         public async Task ContractInfoShowsTheContactsDialsOneAndNavigatesToTheChosenWorkPoint()
         {
             await using var droid = Droid.StartConfigured();
-            Droid.Click(Card(droid, 1001), "\uF401");
+            Droid.Click(Card(droid, 1001), Fonts.Info);
             Shown<InfoContractDialog>(droid);
             Assert.Contains("Brutaria Dorna SRL", droid.Texts);
 
@@ -116,7 +116,7 @@ namespace LorleLin.Tests.Collections
             TitleButton(droid, Fonts.Camion).SendClicked();
             droid.Dialog("MessageDialog");
             droid.Tap("Da");
-            var page = Shown<Colectari>(droid);
+            Shown<Colectari>(droid);
             Assert.Contains("1 înregistrări", droid.Texts);
             var guid = Droid.Data.ColectariHeaders(1002).Single().RecordGuid;
             Assert.True(droid.Until(() => OnServer(droid, guid), 20));
@@ -131,7 +131,7 @@ namespace LorleLin.Tests.Collections
             Assert.True(droid.Until(() => !OnServer(droid, guid), 20));
 
             Application.Current.MainPage.SendBackButtonPressed();
-            page = OpenColectari(droid, 1001);
+            OpenColectari(droid, 1001);
             card = droid.Card(x => true);
             card.Swipe(100);
             Droid.Click(card, Fonts.CircleDelete);
@@ -154,7 +154,7 @@ namespace LorleLin.Tests.Collections
         public async Task OpenedOldCollectionShowsItsFooterTabsAndNumberedLineReadOnlyAndGoesBack()
         {
             await using var droid = Droid.StartConfigured();
-            var page = OpenColectari(droid, 1001);
+            OpenColectari(droid, 1001);
             dynamic card = droid.Card(x => ((ColectareHeader)x).ServerId == 1);
             card.SwipeView.GestureRecognizers[0].SendTapped(card.SwipeView);
             var vm = (ColectareViewModel)Shown<ColectarePage>(droid).BindingContext;

@@ -36,12 +36,12 @@ namespace LorleLin.Tests.Printing
             parameters.IsInverse = true;
             var document = new DocumentLP("0");
             document.WriteText("Factura FX 12", parameters);
-            var label = new ParametersDPL();
-            label.SetAlignment(ParametersDPL.Alignment.ValueOf("Right"));
+            var labelParameters = new ParametersDPL();
+            labelParameters.SetAlignment(ParametersDPL.Alignment.ValueOf("Right"));
 
             Assert.Equal(("5", 2, true, 0), (parameters.Font, parameters.HorizontalMultiplier, parameters.IsInverse, parameters.VerticalMultiplier));
             Assert.Equal("Factura FX 12\r\n", Encoding.UTF8.GetString(document.GetDocumentData()));
-            Assert.Equal("Right", label.GetAlignment().Name());
+            Assert.Equal("Right", labelParameters.GetAlignment().Name());
         }
 
         [Fact]

@@ -129,7 +129,7 @@ namespace LorleLin.Tests.Setup
         }
 
         [Fact]
-        public async Task OfflineLongerThanTheToleranceShowsTheLastConnection()
+        public async Task OfflineLongerThanTheToleranceShowsTheConnectionErrorAndHidesTheClockButton()
         {
             // The last answer came two hours ago.
             await using var droid = StartWithServerClock("-02:00:00");
