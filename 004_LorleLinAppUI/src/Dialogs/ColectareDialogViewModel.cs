@@ -170,11 +170,11 @@ namespace LorleLin.App.UI.Dialogs
 				// FirstOrDefault takes the first matching service line in the collection, not the
 				// most recent one, so all service lines with a quantity share that line's form
 				// number.
-				var lastFormular = _colectare.Items.Where(X => X.Cantitate > 0 && X.Tip == TipArticol.Servicii).FirstOrDefault();
-				if (lastFormular != null)
+				var firstServiceLine = _colectare.Items.Where(X => X.Cantitate > 0 && X.Tip == TipArticol.Servicii).FirstOrDefault();
+				if (firstServiceLine != null)
 				{
-					colectareLinie.SimbolNumarFormular = lastFormular.SimbolNumarFormular;
-					colectareLinie.NumarFormular = lastFormular.NumarFormular;
+					colectareLinie.SimbolNumarFormular = firstServiceLine.SimbolNumarFormular;
+					colectareLinie.NumarFormular = firstServiceLine.NumarFormular;
 				}
 			}
 			// A null or zero form number means the line has none yet; the next free number is

@@ -259,8 +259,8 @@ namespace LorleLin.App.UI.Dialogs
 						var lblUrmatorulNumarChitante = new Label { InputTransparent = true, HorizontalOptions = LayoutOptions.Start, VerticalOptions = LayoutOptions.Center, LineBreakMode = LineBreakMode.TailTruncation, FontSize = 15d.ScaledFontSize(), TextColor = Color.Black, Text = String.Format("Chitanțier următorul număr: {0}", DataSource.Instance.UrmatorulNumarChitante) };
 						var lblNumarChitanteMaxim = new Label { InputTransparent = true, HorizontalOptions = LayoutOptions.Start, VerticalOptions = LayoutOptions.Center, LineBreakMode = LineBreakMode.TailTruncation, FontSize = 15d.ScaledFontSize(), TextColor = Color.Black, Text = String.Format("Chitanțier număr maxim: {0}", DataSource.Instance.NumarChitanteMaxim) };
 						var lblUrmatorulNumarFormular = new Label { InputTransparent = true, HorizontalOptions = LayoutOptions.Start, VerticalOptions = LayoutOptions.Center, LineBreakMode = LineBreakMode.TailTruncation, FontSize = 15d.ScaledFontSize(), TextColor = Color.Black, Text = String.Format("Următorul număr formular: {0} {1}", DataSource.Instance.SimbolNumarFormular, DataSource.Instance.NextNumarFormular) };
-						var text = new StackLayout { Spacing = 0, VerticalOptions = LayoutOptions.StartAndExpand, HorizontalOptions = LayoutOptions.Center, Children = { lblUltimaAct, lblSerieCarnetChitante, lblUrmatorulNumarChitante, lblNumarChitanteMaxim, lblUrmatorulNumarFormular } };
-						Content = text;
+						var infoLayout = new StackLayout { Spacing = 0, VerticalOptions = LayoutOptions.StartAndExpand, HorizontalOptions = LayoutOptions.Center, Children = { lblUltimaAct, lblSerieCarnetChitante, lblUrmatorulNumarChitante, lblNumarChitanteMaxim, lblUrmatorulNumarFormular } };
+						Content = infoLayout;
 					}
                     catch (Exception exc)
                     {

@@ -43,12 +43,12 @@ namespace LorleLin.App.UI.Dialogs
             }
         }
 
-        private void Button_Clicked(object sender, EventArgs e)
+        private void CloseButton_Clicked(object sender, EventArgs e)
         {
             Close(false);
         }
 
-        private async void Button_Clicked_1(object sender, EventArgs e)
+        private async void NavigateButton_Clicked(object sender, EventArgs e)
         {
             try
             {

@@ -56,8 +56,8 @@ namespace LorleLin.App.UI.Dialogs
 
                 // Bluetooth is checked before permission is requested, so a disabled adapter never
                 // triggers the permission prompt.
-                var hasBLEAcces = API.IsBluetoothEnabled;
-                if (!hasBLEAcces)
+                var isBluetoothEnabled = API.IsBluetoothEnabled;
+                if (!isBluetoothEnabled)
                     return new DoResult(FailType.BluetoothDisabled);
 
                 var permission = await API.RequestBluetoothPermissions();

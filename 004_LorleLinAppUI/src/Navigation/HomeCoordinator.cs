@@ -18,7 +18,7 @@ namespace LorleLin.App.UI.Navigation
             base.StartNavigation();
             ThemesManagerThemeChanged(App.ThemesManager);
             App.ThemesManager.ThemeChanged += ThemesManagerThemeChanged;
-            MessagingCenter.Subscribe<App>(this, "OnResume", Instance_OnLocationResumed);
+            MessagingCenter.Subscribe<App>(this, "OnResume", App_OnResume);
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace LorleLin.App.UI.Navigation
         /// Async void because it is an event handler; an exception here is not returned to any
         /// caller.
         /// </summary>
-        private async void Instance_OnLocationResumed(App sender)
+        private async void App_OnResume(App sender)
         {
             // Data counts as stale when it has never been updated, is more than a day old, or the
             // selected month differs from the current one.

@@ -29,8 +29,8 @@ namespace LorleLin.App.UI.Services
         /// </summary>
         public async Task<CheckLocationStatusResult> CheckLocationStatusAsync()
         {
-            var location = await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
-            if (location != PermissionStatus.Granted)
+            var permissionStatus = await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
+            if (permissionStatus != PermissionStatus.Granted)
             {
                 await Permissions.RequestAsync<Permissions.LocationWhenInUse>();
                 var locResp = await Permissions.RequestAsync<Permissions.LocationWhenInUse>();

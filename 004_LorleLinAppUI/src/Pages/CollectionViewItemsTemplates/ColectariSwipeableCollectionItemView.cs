@@ -24,7 +24,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
 
         public ColectariSwipeableCollectionItemView()
         {
-            Tapped += ContracteSwipeableCollectionItemView_Tapped;
+            Tapped += ColectariSwipeableCollectionItemView_Tapped;
 
             #region CellLayout
 
@@ -116,7 +116,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
             // Added after the buttons and spanning both columns, so it is drawn above them and
             // hides them until swiped.
             SwipeView.AddChild(CellLayout, 0, 0, 2);
-            RigthPanelStatusChanged += InventoryItemViewCell_RigthPanelStatusChanged;
+            RigthPanelStatusChanged += ColectariSwipeableCollectionItemView_RigthPanelStatusChanged;
             LeftPanelStatusChanged += ColectariSwipeableCollectionItemView_LeftPanelStatusChanged;
 
             LeftBackgroundColor = Color.Red;
@@ -170,7 +170,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
         /// A tap while a panel is open does not raise Modify, so dismissing a swipe never opens the
         /// editor by accident.
         /// </summary>
-        private void ContracteSwipeableCollectionItemView_Tapped(object sender, EventArgs e)
+        private void ColectariSwipeableCollectionItemView_Tapped(object sender, EventArgs e)
         {
             if (!TypedContext.SwipePanelOpened)
             {
@@ -184,7 +184,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
         /// <summary>
         /// Mirrors the left-panel handler for the print button.
         /// </summary>
-        private void InventoryItemViewCell_RigthPanelStatusChanged(object sender, bool e)
+        private void ColectariSwipeableCollectionItemView_RigthPanelStatusChanged(object sender, bool e)
         {
             btnPrint.InputTransparent = !e;
             TypedContext.SwipePanelOpened = e;

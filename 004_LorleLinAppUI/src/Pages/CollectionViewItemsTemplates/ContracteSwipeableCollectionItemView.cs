@@ -207,7 +207,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
 
             // Both swipe panels have width 0, so these handlers only copy the swipe state into the
             // context. That keeps the state in step with the data when cells are recycled.
-            RigthPanelStatusChanged += InventoryItemViewCell_RigthPanelStatusChanged;
+            RigthPanelStatusChanged += ContracteSwipeableCollectionItemView_RigthPanelStatusChanged;
             LeftPanelStatusChanged += ContracteSwipeableCollectionItemView_LeftPanelStatusChanged;
 
             RightBackgroundColor = Color.LightGreen;
@@ -263,7 +263,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
             TypedContext.InfoPanelOpened = false;
         }
 
-        void InventoryItemViewCell_RigthPanelStatusChanged(object sender, bool e)
+        void ContracteSwipeableCollectionItemView_RigthPanelStatusChanged(object sender, bool e)
         {
             TypedContext.SwipePanelOpened = e;
         }

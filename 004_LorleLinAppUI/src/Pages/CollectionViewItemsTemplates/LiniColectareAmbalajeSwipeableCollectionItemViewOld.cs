@@ -22,7 +22,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
         {
             // A tap only becomes Modify when no swipe panel is open, so a tap used to close a
             // swiped cell does not also open the editor.
-            this.Tapped += this.ContracteSwipeableCollectionItemView_Tapped;
+            this.Tapped += this.LiniColectareAmbalajeSwipeableCollectionItemViewOld_Tapped;
 
             #region Layout Creation
             this.CellLayout = new Grid
@@ -73,9 +73,9 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
             #endregion
 
             #region Layout Settings
-            this.RigthPanelStatusChanged += this.InventoryItemViewCell_RigthPanelStatusChanged;
+            this.RigthPanelStatusChanged += this.LiniColectareAmbalajeSwipeableCollectionItemViewOld_RigthPanelStatusChanged;
 
-            this.LeftPanelStatusChanged += ColectariSwipeableCollectionItemView_LeftPanelStatusChanged;
+            this.LeftPanelStatusChanged += LiniColectareAmbalajeSwipeableCollectionItemViewOld_LeftPanelStatusChanged;
 
             this.RightBackgroundColor = Color.LightGreen;
 
@@ -100,19 +100,19 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
             this.Content = frame;
 
         }
-        private void ColectariSwipeableCollectionItemView_LeftPanelStatusChanged(object sender, bool e)
+        private void LiniColectareAmbalajeSwipeableCollectionItemViewOld_LeftPanelStatusChanged(object sender, bool e)
         {
             this.TypedContext.SwipePanelOpened = e;
         }
 
-        private void ContracteSwipeableCollectionItemView_Tapped(object sender, EventArgs e)
+        private void LiniColectareAmbalajeSwipeableCollectionItemViewOld_Tapped(object sender, EventArgs e)
         {
             if (!this.TypedContext.SwipePanelOpened)
             {
                 this.Modify?.Invoke(this, e);
             }
         }
-        void InventoryItemViewCell_RigthPanelStatusChanged(object sender, bool e)
+        void LiniColectareAmbalajeSwipeableCollectionItemViewOld_RigthPanelStatusChanged(object sender, bool e)
         {
             this.TypedContext.SwipePanelOpened = e;
         }

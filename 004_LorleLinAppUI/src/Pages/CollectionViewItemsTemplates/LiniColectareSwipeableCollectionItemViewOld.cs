@@ -42,7 +42,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
         {
             // Tap opens the line for editing; the handler checks SwipePanelOpened so a tap made
             // while the print panel is showing does not also trigger edit.
-            Tapped += ContracteSwipeableCollectionItemView_Tapped;
+            Tapped += LiniColectareSwipeableCollectionItemViewOld_Tapped;
 
             CellLayout = new Grid
             {
@@ -195,8 +195,8 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
             // The cell spans both SwipeView columns and covers the print button in column 1 until
             // swiped.
             SwipeView.AddChild(CellLayout, 0, 0, 2, 1);
-            RigthPanelStatusChanged += InventoryItemViewCell_RigthPanelStatusChanged;
-            LeftPanelStatusChanged += ColectariSwipeableCollectionItemView_LeftPanelStatusChanged;
+            RigthPanelStatusChanged += LiniColectareSwipeableCollectionItemViewOld_RigthPanelStatusChanged;
+            LeftPanelStatusChanged += LiniColectareSwipeableCollectionItemViewOld_LeftPanelStatusChanged;
 
             // Left width 0 disables the left panel; only the right panel with the print button can
             // open.
@@ -219,7 +219,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
         /// <summary>
         /// Mirrors the open state into the model so Tapped and Update can see it.
         /// </summary>
-        private void ColectariSwipeableCollectionItemView_LeftPanelStatusChanged(object sender, bool e)
+        private void LiniColectareSwipeableCollectionItemViewOld_LeftPanelStatusChanged(object sender, bool e)
         {
             TypedContext.SwipePanelOpened = e;
         }
@@ -234,7 +234,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
             Print?.Invoke(this, e);
         }
 
-        private void ContracteSwipeableCollectionItemView_Tapped(object sender, EventArgs e)
+        private void LiniColectareSwipeableCollectionItemViewOld_Tapped(object sender, EventArgs e)
         {
             if (!TypedContext.SwipePanelOpened)
                 Modify?.Invoke(this, e);
@@ -244,7 +244,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
         /// Enables the print button only while the panel is open and records the state on the
         /// model.
         /// </summary>
-        private void InventoryItemViewCell_RigthPanelStatusChanged(object sender, bool e)
+        private void LiniColectareSwipeableCollectionItemViewOld_RigthPanelStatusChanged(object sender, bool e)
         {
             btnPrint.InputTransparent = !e;
             TypedContext.SwipePanelOpened = e;
