@@ -356,7 +356,7 @@ namespace LorleLin.App.UI.Dialogs
 								Message = "Descărcare planificări";
 								// The schedules are requested for the current device date, not for
 								// the selected month.
-								RouteSchedulingHeadersResponse resScheduling = await HttpRestApi.RouteDaySchedulings(((DateFirmaResponse)resDateFirma).DateFirma.ID, DateTime.Now, idTraseu);
+								RouteSchedulingHeadersResponse resScheduling = await HttpRestApi.RouteDaySchedulings(resDateFirma.DateFirma.ID, DateTime.Now, idTraseu);
 								if (!resScheduling.Success)
 								{
 									Message = "Eroare! " + Environment.NewLine + resScheduling.ErrorMessage + " ";

@@ -32,7 +32,7 @@ namespace LorleLin.App.UI.Navigation
             //Make sure to dispose the viewmodels of every page on back
             if (e.Page.BindingContext is BaseViewModel viewModel)
             {
-                (e.Page.BindingContext as BaseViewModel)?.Dispose();
+                viewModel.Dispose();
             }
         }
 
@@ -41,7 +41,7 @@ namespace LorleLin.App.UI.Navigation
             base.OnModalPopped(sender, e);
             if (e.Modal.BindingContext is BaseViewModel viewModel)
             {
-                (e.Modal.BindingContext as BaseViewModel)?.Dispose();
+                viewModel.Dispose();
             }
         }
 

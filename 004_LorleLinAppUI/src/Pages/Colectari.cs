@@ -387,7 +387,7 @@ namespace LorleLin.App.UI.Pages
             var extraData = contractExtraData.Where(x => x.FKArticol == firstLine.FKeyArticol).FirstOrDefault();
             int? numarCopii = extraData?.NrCopies;
 
-            var a = await new Dialogs.PrintingDialog(
+            await new Dialogs.PrintingDialog(
               new ArticoleSiServicii(
                 header.DataColectare,
               firstLine.SimbolNumarFormular + " " + firstLine.NumarFormular,

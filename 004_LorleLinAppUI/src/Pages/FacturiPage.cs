@@ -57,14 +57,12 @@ namespace LorleLin.App.UI.Pages
             {
                 AbsoluteLayout content = new AbsoluteLayout() { BackgroundColor = ThemeColors.PageBackground };
                 {
-                    var withBlock = new Grid() { RowSpacing = 0, ColumnSpacing = 0 };
+                    Grid rootLayout = new Grid() { RowSpacing = 0, ColumnSpacing = 0 };
                     {
-                        var withBlock1 = withBlock.RowDefinitions;
-                        withBlock1.Add(new RowDefinition() { Height = GridLength.Auto });
-                        withBlock1.Add(new RowDefinition() { Height = GridLength.Star });
-                        withBlock1.Add(new RowDefinition() { Height = GridLength.Auto });
+                        rootLayout.RowDefinitions.Add(new RowDefinition() { Height = GridLength.Auto });
+                        rootLayout.RowDefinitions.Add(new RowDefinition() { Height = GridLength.Star });
+                        rootLayout.RowDefinitions.Add(new RowDefinition() { Height = GridLength.Auto });
                     }
-                    Grid rootLayout = withBlock;
                     cvData = new CollectionView()
                     {
                         Margin = 0,
@@ -85,9 +83,8 @@ namespace LorleLin.App.UI.Pages
                     recordNumbers = new Label() { Text = "0 înregistrari", FontSize = 10.ScaledFontSize(), TextColor = ThemeColors.StatusBarForeground 
 };
                     {
-                        var withBlock2 = recordNumbers;
-                        withBlock2.Margin = new Thickness(0, 0, 10, 0);
-                        withBlock2.HorizontalOptions = LayoutOptions.EndAndExpand;
+                        recordNumbers.Margin = new Thickness(0, 0, 10, 0);
+                        recordNumbers.HorizontalOptions = LayoutOptions.EndAndExpand;
                     }
                     StackLayout statusBarLayout = new StackLayout() { Orientation = StackOrientation.Horizontal, BackgroundColor = ThemeColors.StatusBarBackground 
 };
@@ -109,10 +106,9 @@ namespace LorleLin.App.UI.Pages
                     refreshView.Command = refreshCommand;
                     refreshView.Content = cvData;
                     {
-                        var withBlock3 = rootLayout;
-                        withBlock3.AddChild(TitleBar, 0, 0, colSpan: 1, rowSpan : 1);
-                        withBlock3.AddChild(refreshView, 0, 1, colSpan: 1, rowSpan : 1);
-                        withBlock3.AddChild(statusBarLayout, 0, 2, colSpan: 1, rowSpan : 1);
+                        rootLayout.AddChild(TitleBar, 0, 0, colSpan: 1, rowSpan : 1);
+                        rootLayout.AddChild(refreshView, 0, 1, colSpan: 1, rowSpan : 1);
+                        rootLayout.AddChild(statusBarLayout, 0, 2, colSpan: 1, rowSpan : 1);
                     }
                     content.Children.Add(rootLayout, 0, 0, 1, 1);
                 }

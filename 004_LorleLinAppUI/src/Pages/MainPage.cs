@@ -479,7 +479,7 @@ namespace LorleLin.App.UI.Pages
                 if (InitialConnectionRunning || downloadingData) return;
                 InitialConnectionRunning = true;
 
-                var res = await new InitializeDialog().Display(this);
+                await new InitializeDialog().Display(this);
                 SetLayout();
 
                 if (!DataSource.Instance.SystemConfigured)

@@ -114,7 +114,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
             // has scheduled work.
             CellLayout
                 .AddChild(
-                    children: lbAlert = new Label { FontFamily = Settings.IconsFontFamily, Text = char.ConvertFromUtf32(0xF405).ToString(), TextColor = Color.Red, VerticalOptions = LayoutOptions.Center, FontSize = 48 },
+                    children: lbAlert = new Label { FontFamily = Settings.IconsFontFamily, Text = Fonts.Alert, TextColor = Color.Red, VerticalOptions = LayoutOptions.Center, FontSize = 48 },
                     col: 1, row: 0, rowSpan: 4, colSpan: 1);
 
 
@@ -170,7 +170,7 @@ namespace LorleLin.App.UI.Pages.CollectionViewItemsTemplates
                 });
 
             editStack.Children
-                .Add(btnInfoExt = new IconButton("\uF401", 3)
+                .Add(btnInfoExt = new IconButton(Fonts.Info, 3)
                 {
                     InputTransparent = false,
                     HorizontalOptions = LayoutOptions.End,
