@@ -66,22 +66,14 @@ namespace Evmemex.Mobile.Droid.Effects
                 case MotionEventActions.Move:
                     // A move event carries every active pointer: in single-touch mode only the
                     // tracked one is reported, otherwise each pointer is.
-                    if (!touchEffect.Multitouch)
+                    for (index = 0; index < args.Event.PointerCount; index++)
                     {
-                        index = args.Event.FindPointerIndex(touchId);
-                        if (index >= 0)
-                            FireEvent(touchId, ByteThis.XamarinFramework.UI.Effects.TouchActionType.Moved,
-                                new Point(twoIntArray[0] + args.Event.GetX(index), twoIntArray[1] + args.Event.GetY(index)));
-                    }
-                    else
-                    {
-                        for (index = 0; index < args.Event.PointerCount; index++)
-                        {
-                            pointerId = args.Event.GetPointerId(index);
-                            location = new Point(twoIntArray[0] + args.Event.GetX(index),
-                                twoIntArray[1] + args.Event.GetY(index));
-                            FireEvent(pointerId, ByteThis.XamarinFramework.UI.Effects.TouchActionType.Moved, location);
-                        }
+                        pointerId = args.Event.GetPointerId(index);
+                        if (!touchEffect.Multitouch && pointerId != touchId)
+                            continue;
+                        location = new Point(twoIntArray[0] + args.Event.GetX(index),
+                            twoIntArray[1] + args.Event.GetY(index));
+                        FireEvent(pointerId, ByteThis.XamarinFramework.UI.Effects.TouchActionType.Moved, location);
                     }
 
                     break;

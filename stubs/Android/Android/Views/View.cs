@@ -73,8 +73,6 @@ namespace Android.Views
 
         public int GetPointerId(int pointerIndex) => 0;
 
-        public int FindPointerIndex(int pointerId) => pointerId == 0 ? 0 : -1;
-
         public float GetX(int pointerIndex) => X;
 
         public float GetY(int pointerIndex) => Y;
