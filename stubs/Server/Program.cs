@@ -25,6 +25,11 @@ namespace LorleLin.Server
     /// </summary>
     public class CompanyServer
     {
+        /// <summary>
+        /// Romanian letters go out as they are, not as \u escapes.
+        /// </summary>
+        private static readonly JsonSerializerOptions jsonOptions = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+
         #region Public properties
 
         /// <summary>
@@ -400,7 +405,7 @@ namespace LorleLin.Server
                     answer["ErrorCode"] = 0;
                     answer["ErrorMessage"] = null;
                 }
-                return Results.Text(answer.ToJsonString(new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping }), "application/json");
+                return Results.Text(answer.ToJsonString(jsonOptions), "application/json");
             }
         }
 

@@ -71,9 +71,14 @@ namespace Android.StandIn
         /// <summary>
         /// A value of device.json, or the default when it is absent.
         /// </summary>
-        public static T Device<T>(string key, T defaultValue)
+        public static T Device<T>(string key, T defaultValue) => Value("device.json", key, defaultValue);
+
+        /// <summary>
+        /// A value of one of the folder's JSON files, or the default when it is absent or null.
+        /// </summary>
+        public static T Value<T>(string name, string key, T defaultValue)
         {
-            var token = ReadJson("device.json")[key];
+            var token = ReadJson(name)[key];
             return token == null || token.Type == JTokenType.Null ? defaultValue : token.ToObject<T>();
         }
 

@@ -5,8 +5,6 @@ namespace Xamarin.Essentials
 {
     public static partial class AppInfo
     {
-        public static string Name => DeviceFolder.Device("AppName", "LorleLin");
-
         public static string PackageName => DeviceFolder.Device("PackageName", "ro.bytethis.lorlelin");
 
         public static string VersionString => DeviceFolder.Device("AppVersion", "1.0.0");
@@ -19,8 +17,6 @@ namespace Xamarin.Essentials
         public static string Model => DeviceFolder.Device("Model", "Handheld");
 
         public static string Manufacturer => DeviceFolder.Device("Manufacturer", "Generic");
-
-        public static string Name => DeviceFolder.Device("Name", Model);
 
         public static string VersionString => DeviceFolder.Device("AndroidVersion", "11");
 

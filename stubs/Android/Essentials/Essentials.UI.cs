@@ -43,13 +43,7 @@ namespace Xamarin.Essentials
     {
         public GeolocationRequest(GeolocationAccuracy accuracy, TimeSpan timeout)
         {
-            DesiredAccuracy = accuracy;
-            Timeout = timeout;
         }
-
-        public GeolocationAccuracy DesiredAccuracy { get; }
-
-        public TimeSpan Timeout { get; }
     }
 
     public class Location

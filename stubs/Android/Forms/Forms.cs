@@ -16,8 +16,6 @@ namespace Xamarin.Forms
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
-
         /// <summary>
         /// Installs the platform services (Android, the main-thread queue, named sizes) and the
         /// system resources; the app's documents folder is the device folder's files/.
@@ -29,7 +27,6 @@ namespace Xamarin.Forms
             Device.Info = new AndroidDeviceInfo();
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
-            IsInitialized = true;
         }
 
         private class AndroidPlatformServices : IPlatformServices

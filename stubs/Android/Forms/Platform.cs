@@ -34,11 +34,6 @@ namespace Xamarin.Forms.Platform.Android
 
         public static int ToolbarResource { get; set; }
 
-        protected override void OnCreate(Bundle savedInstanceState)
-        {
-            base.OnCreate(savedInstanceState);
-        }
-
         protected override void OnPause()
         {
             base.OnPause();
@@ -122,10 +117,6 @@ namespace Xamarin.Forms.Platform.Android
 
     public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : global::Android.Views.View
     {
-        protected ViewRenderer()
-        {
-        }
-
         protected ViewRenderer(Context context)
         {
         }
@@ -148,9 +139,5 @@ namespace Xamarin.Forms.Platform.Android
 
     public abstract class PlatformEffect : PlatformEffect<ViewGroup, global::Android.Views.View>
     {
-        protected override void OnElementPropertyChanged(PropertyChangedEventArgs args)
-        {
-            base.OnElementPropertyChanged(args);
-        }
     }
 }

@@ -14,8 +14,6 @@ namespace Android.Bluetooth
             this.device = device;
         }
 
-        public bool IsConnected => OutputStream != null;
-
         public Stream OutputStream { get; private set; }
 
         /// <summary>

@@ -5,13 +5,13 @@ namespace Android.Widget
 {
     public class TextView : View
     {
-        public bool SingleLine { get; private set; } = true;
+        public void SetSingleLine(bool singleLine)
+        {
+        }
 
-        public int MaxLines { get; private set; } = 1;
-
-        public void SetSingleLine(bool singleLine) => SingleLine = singleLine;
-
-        public void SetMaxLines(int maxLines) => MaxLines = maxLines;
+        public void SetMaxLines(int maxLines)
+        {
+        }
     }
 }
 
@@ -34,10 +34,6 @@ namespace Android.Text.Method
 
     public class DigitsKeyListener : NumberKeyListener
     {
-        public bool Sign { get; private set; }
-
-        public bool Decimal { get; private set; }
-
-        public static DigitsKeyListener GetInstance(Java.Util.Locale locale, bool sign, bool @decimal) => new DigitsKeyListener { Sign = sign, Decimal = @decimal };
+        public static DigitsKeyListener GetInstance(Java.Util.Locale locale, bool sign, bool @decimal) => new DigitsKeyListener();
     }
 }
