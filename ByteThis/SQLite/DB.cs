@@ -122,11 +122,12 @@ namespace ByteThis.SQLite
         private void UpgradeDatabase()
         {
             var pattern = new Regex(@"\." + Regex.Escape(_versionKey) + @"\.(\d+)\.sql$");
+            var databaseVersion = GetDatabaseVersion();
             var scripts = _scriptsAssembly.GetManifestResourceNames()
                 .Select(name => new { Name = name, Match = pattern.Match(name) })
                 .Where(x => x.Match.Success)
                 .Select(x => new { x.Name, Version = int.Parse(x.Match.Groups[1].Value) })
-                .Where(x => x.Version > GetDatabaseVersion())
+                .Where(x => x.Version > databaseVersion)
                 .OrderBy(x => x.Version)
                 .ToList();
 

@@ -17,7 +17,8 @@ namespace ByteThis.XamarinForms
             Padding = 0;
             HasShadow = false;
             var tap = new TapGestureRecognizer();
-            tap.Tapped += (s, e) => Execute(TapCommand, TapCommandParameter);
+            tap.SetBinding(TapGestureRecognizer.CommandProperty, new Binding(nameof(TapCommand), source: this));
+            tap.SetBinding(TapGestureRecognizer.CommandParameterProperty, new Binding(nameof(TapCommandParameter), source: this));
             GestureRecognizers.Add(tap);
         }
 
@@ -31,14 +32,6 @@ namespace ByteThis.XamarinForms
         {
             get => GetValue(TapCommandParameterProperty);
             set => SetValue(TapCommandParameterProperty, value);
-        }
-
-        protected static void Execute(ICommand command, object parameter)
-        {
-            if (command != null && command.CanExecute(parameter))
-            {
-                command.Execute(parameter);
-            }
         }
     }
 }

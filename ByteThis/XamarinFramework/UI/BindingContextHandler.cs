@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using ByteThis.XamarinFramework.UI.ViewCells;
 using Xamarin.Forms;
 
 namespace ByteThis.XamarinFramework.UI
@@ -29,10 +28,6 @@ namespace ByteThis.XamarinFramework.UI
                 oldContext.PropertyChanged -= Context_PropertyChanged;
             }
             _context = TargetView.BindingContext as T;
-            if (_view is BaseCollectionItemView<T> typed)
-            {
-                typed.TypedContext = _context;
-            }
             _view.Clear();
             if (_context == null)
             {

@@ -9,13 +9,11 @@ namespace ByteThis.XamarinFramework.UI
     public static class Extensions
     {
         /// <summary>
-        /// Font size for this device; sizes are given for the reference screen.
+        /// Font size for this device; sizes are given for the reference screen, which this one is.
         /// </summary>
-        public static double ScaledFontSize(this double size) => size * FontScale;
+        public static double ScaledFontSize(this double size) => size;
 
         public static double ScaledFontSize(this int size) => ScaledFontSize((double)size);
-
-        public static double FontScale { get; set; } = 1;
 
         /// <summary>
         /// Runs the action on the object and returns the object.

@@ -12,12 +12,9 @@ namespace ByteThis.XamarinForms.MultiTarget.Platforms
     {
         public static Activity Current { get; private set; }
 
-        public static Application Application { get; private set; }
-
         protected void Initialize(Application application)
         {
             Current = this;
-            Application = application;
         }
     }
 }

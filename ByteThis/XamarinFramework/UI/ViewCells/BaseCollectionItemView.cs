@@ -8,9 +8,9 @@ namespace ByteThis.XamarinFramework.UI.ViewCells
     public abstract class BaseCollectionItemView<T> : ContentView, IBaseUpdateable<T> where T : class
     {
         /// <summary>
-        /// The context the cell is drawn from; set by BindingContextHandler.
+        /// The context the cell is drawn from.
         /// </summary>
-        public T TypedContext { get; internal set; }
+        public T TypedContext => BindingContext as T;
 
         public abstract void Clear();
 
