@@ -216,7 +216,7 @@ namespace LorleLin.App.Core.DataManager
         /// <summary>
         /// Return true daca luna curenta selectionata este luna curenta calendaristic
         /// </summary>
-        public bool IsLunaCurenta => Instance.LunaSelectionataMin.Month == DateTime.Now.Month && Instance.LunaSelectionataMin.Year == DateTime.Now.Year;
+        public bool IsLunaCurenta => Instance.LunaSelectionataMin == new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
 
         /// <summary>
         /// Month is zero-padded to two digits, matching the format LunaSelectionataMin splits on.
@@ -1082,13 +1082,11 @@ namespace LorleLin.App.Core.DataManager
                                             {
                                                 _diagnosticsService.Trace($"InsertUpdateColectare Error -10: RegisterDevice Success");
                                                 showError = false;
-                                                colectareToSync = null;
                                             }
                                         }
                                         else if (response.ErrorCode == -100)
                                         {
                                             showError = false;
-                                            colectareToSync = null;
                                         }
                                         if (showError)
                                         {
@@ -1101,10 +1099,11 @@ namespace LorleLin.App.Core.DataManager
 
                                                 OnNetworkStatusChanged?.Invoke(this, CurrentNetworkStatus);
                                             }
-                                            // Clearing the record ends the collection queue for
-                                            // this pass. Receipts are still tried below.
-                                            colectareToSync = null;
                                         }
+                                        // Clearing the record ends the collection queue for this
+                                        // pass, whatever the failure. Receipts are still tried
+                                        // below.
+                                        colectareToSync = null;
                                     }
 
                                 }
@@ -1169,13 +1168,11 @@ namespace LorleLin.App.Core.DataManager
                                             {
                                                 _diagnosticsService.Trace($"InsertIncasare Error -10: RegisterDevice Success");
                                                 showError = false;
-                                                IncasareToSync = null;
                                             }
                                         }
                                         else if (response.ErrorCode == -100)
                                         {
                                             showError = false;
-                                            IncasareToSync = null;
                                         }
                                         if (showError)
                                         {
@@ -1188,8 +1185,8 @@ namespace LorleLin.App.Core.DataManager
 
                                                 OnNetworkStatusChanged?.Invoke(this, CurrentNetworkStatus);
                                             }
-                                            IncasareToSync = null;
                                         }
+                                        IncasareToSync = null;
                                     }
 
                                 }

@@ -378,7 +378,7 @@ namespace LorleLin.App.UI.Pages
               return;
           }
 
-          var servicii = DataSource.Instance.GetLiniiColectare(header.RecordGuid).Where(X => X.Cantitate > 0 && X.Tip == TipArticol.DeclaratieStupefiante).ToArray();
+          var servicii = linii.Where(X => X.Cantitate > 0 && X.Tip == TipArticol.DeclaratieStupefiante).ToArray();
           if (servicii.Length > 0)
           {
             // The form number printed on the declaration is taken from the first service line
