@@ -58,6 +58,16 @@ namespace LorleLin.Tests
         }
 
         /// <summary>
+        /// Changes the phone's device.json while the app runs.
+        /// </summary>
+        public static void ChangeDevice(Action<JObject> change)
+        {
+            var device = DeviceFolder.ReadJson("device.json");
+            change(device);
+            DeviceFolder.WriteJson("device.json", device);
+        }
+
+        /// <summary>
         /// Starts the app and waits for the start to end, with the route's month, route and vehicle
         /// chosen in the settings dialog and the data downloaded; beforeDownload may change the
         /// server's data first.

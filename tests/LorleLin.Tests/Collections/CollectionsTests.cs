@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Android.StandIn;
 using ByteThis.XamarinForms;
 using ByteThis.XamarinFramework.UI.Controls;
 using LorleLin.App.Core.Models.Colectari;
@@ -58,7 +57,7 @@ namespace LorleLin.Tests.Collections
             dialog.FindByName<Entry>("txtCantitate").Text = "12,5";
             droid.Tap("Salvează");
 
-            Assert.True(droid.Until(() => droid.Top is ColectarePage));
+            Shown<ColectarePage>(droid);
             Assert.False(picker.IsEnabled || TitleButton(droid, Fonts.Camion).IsEnabled);
             Assert.Equal(DateTime.Today.AddHours(7.5), Droid.Data.GetColectare(linie.FKeyColectare).DataColectare);
             Assert.Equal(next + 1, Droid.Data.NextNumarFormular);
@@ -76,12 +75,10 @@ namespace LorleLin.Tests.Collections
             var dialog = Edit(droid, vm, linie);
             dialog.FindByName<Entry>("txtCantitate").Text = "doisprezece";
             droid.Tap("Salvează");
-            Assert.True(droid.Until(() => droid.Top is ColectarePage));
+            Shown<ColectarePage>(droid);
             Assert.Equal(0m, Droid.Data.GetLiniiColectare(linie.FKeyColectare).Single(l => l.FKeyArticol == linie.FKeyArticol).Cantitate);
 
-            var device = DeviceFolder.ReadJson("device.json");
-            device["GpsEnabled"] = false;
-            DeviceFolder.WriteJson("device.json", device);
+            Droid.ChangeDevice(d => d["GpsEnabled"] = false);
             vm.ModifyCommand.Execute(linie);
             droid.Dialog("MessageDialog");
             Assert.Contains("Pentru a folosi aplicația activați locația dispozitivului", droid.Texts);
@@ -277,7 +274,10 @@ namespace LorleLin.Tests.Collections
         internal static bool Printed(Droid droid, Func<string, bool> expected) => droid.Until(() =>
         {
             droid.All<Button>().FirstOrDefault(b => b.Text == "Continuă")?.SendClicked();
-            return droid.Top is not PrintingDialog and not MessageDialog && droid.Printed != "" && expected(droid.Printed);
+            if (droid.Top is PrintingDialog or MessageDialog)
+                return false;
+            var printed = droid.Printed;
+            return printed != "" && expected(printed);
         });
 
         internal static bool OnServer(Droid droid, Guid recordGuid) => droid.Server.Data["Colectari"].AsArray().Any(c => (Guid)c["RecordGuid"] == recordGuid);

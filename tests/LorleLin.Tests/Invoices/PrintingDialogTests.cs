@@ -17,13 +17,6 @@ namespace LorleLin.Tests.Invoices
     {
         private static void PrintFactura(Droid droid) => SwipeAndAnswer(droid, 9001, Fonts.Printer, "Doriți să imprimați factura?");
 
-        private static void Phone(Action<JObject> change)
-        {
-            var device = DeviceFolder.ReadJson("device.json");
-            change(device);
-            DeviceFolder.WriteJson("device.json", device);
-        }
-
         [Fact]
         public async Task NormalModePrintsAllCopiesAtOnceSmartModeOneAtATimePausingToCutThePaper()
         {
@@ -50,21 +43,21 @@ namespace LorleLin.Tests.Invoices
             OpenFacturi(droid);
             var paired = DeviceFolder.ReadJson("device.json")["PairedDevices"];
 
-            Phone(d => d["BluetoothEnabled"] = false);
+            Droid.ChangeDevice(d => d["BluetoothEnabled"] = false);
             PrintFactura(droid);
             Shown(droid, "Bluetooth dezactivat");
             droid.Tap("Configurări");
-            Phone(d => { d["BluetoothEnabled"] = true; d["Permissions"] = new JObject { ["BluetoothPermission"] = "Denied" }; });
+            Droid.ChangeDevice(d => { d["BluetoothEnabled"] = true; d["Permissions"] = new JObject { ["BluetoothPermission"] = "Denied" }; });
             PrintFactura(droid);
             Shown(droid, "permiteți accesul la bluetooth");
             droid.Tap("Configurări");
-            Phone(d => { d.Remove("Permissions"); d["PairedDevices"] = new JArray(); });
+            Droid.ChangeDevice(d => { d.Remove("Permissions"); d["PairedDevices"] = new JArray(); });
             PrintFactura(droid);
             Shown(droid, "Nu s-a putut imprima documentul");
-            Phone(d => d["PairedDevices"] = paired);
+            Droid.ChangeDevice(d => d["PairedDevices"] = paired);
             droid.Tap("Reîncearcă");
             Assert.True(droid.Until(() => Copies(droid, "FACTURA ECO 1501") == 1));
-            Phone(d => d["PairedDevices"] = new JArray());
+            Droid.ChangeDevice(d => d["PairedDevices"] = new JArray());
             Preferences.Set("SmartPrinting", false);
             PrintFactura(droid);
             Shown(droid, "Eroare imprimare");

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Android.StandIn;
 using ByteThis.Essentials.MVVM.Base;
 using ByteThis.XamarinForms.MultiTarget.Platforms;
 using LorleLin.App.Core.Services;
@@ -66,9 +65,7 @@ namespace LorleLin.Tests.Setup
             Assert.Empty(droid.Server.Data["Dispozitive"].AsArray());
 
             // The crew mends it in the settings screen and retries.
-            var device = DeviceFolder.ReadJson("device.json");
-            device.Remove(key);
-            DeviceFolder.WriteJson("device.json", device);
+            Droid.ChangeDevice(d => d.Remove(key));
             droid.Tap("Reîncearcă");
 
             droid.Dialog("DownloadDataDialog");
