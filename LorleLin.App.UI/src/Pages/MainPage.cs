@@ -338,7 +338,9 @@ namespace LorleLin.App.UI.Pages
                         if (cvData == null) return;
                         cvData.ItemsSource = null;
 
-                        await ContracteHeaders.Refresh(searchBar.Text, checkAllContract.IsChecked);
+                        string filterText = searchBar.Text;
+                        bool allContracts = checkAllContract.IsChecked;
+                        await ContracteHeaders.Refresh(filterText, allContracts);
                         // The checkbox is shown only when scheduled records exist; when hidden it
                         // keeps its last state, which still feeds the next Refresh.
                         checkAllContract.IsVisible = ContracteHeaders.HasScheduledRecords;
@@ -349,6 +351,9 @@ namespace LorleLin.App.UI.Pages
                         // IsRefreshing is reset on both success and failure; left true, the
                         // spinner would stay and further pulls would not fire.
                         refreshView.IsRefreshing = false;
+                        // Text typed or the checkbox changed while the list was read set IsRefreshing
+                        // while it was still true, which ran nothing; the list is read again for them.
+                        if (searchBar.Text != filterText || checkAllContract.IsChecked != allContracts) refreshView.IsRefreshing = true;
                     }
                     catch (Exception e)
                     {

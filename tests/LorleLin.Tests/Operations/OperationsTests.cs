@@ -124,8 +124,11 @@ namespace LorleLin.Tests.Operations
             var search = droid.All<SearchBar>().Single();
             search.Text = "nimic de gasit";
             Assert.True(droid.Until(() => droid.Texts.Contains("0 înregistrări")));
-            search.Text = "dorna";
             var list = droid.All<CollectionView>().Single();
+            // Text typed while the list is being read: the list follows the last text.
+            Dispatcher.Post(() => { search.Text = "nimic"; search.Text = string.Empty; });
+            Assert.True(droid.Until(() => droid.Texts.Contains("3 înregistrări") && list.ItemsSource != null));
+            search.Text = "dorna";
             Assert.True(droid.Until(() => droid.Texts.Contains("1 înregistrări") && list.ItemsSource != null));
             var shown = list.ItemsSource;
             droid.All<RefreshView>().Single().Command.Execute(null);
